@@ -1,0 +1,80 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Burkovsky.Controls;
+using VarCom10;
+
+namespace Enterprise
+{
+	/// <summary>
+	/// The main window: an MDI parent in which the modules' documents open. It owns the shared
+	/// actions that the documents link their tool buttons to, and the menu that opens the modules.
+	/// </summary>
+	public class MainForm : Form
+	{
+		public TTntActionList ActionList;
+		public MenuStrip MainMenu;
+		public ToolStripMenuItem ModulesMenu;
+		public ToolStripMenuItem RecordMenu;
+
+		public TTntAction SaveAction;
+		public TTntAction BackAction;
+		public TTntAction DetailAction;
+		public TTntAction NewAction;
+		public TTntAction DeleteAction;
+		public TTntAction PrintAction;
+		public TTntAction FirstAction;
+		public TTntAction PreviousAction;
+		public TTntAction NextAction;
+		public TTntAction LastAction;
+		public TTntAction ReloadAction;
+
+		public MainForm()
+		{
+			Text = "Enterprise";
+			Name = "MainForm";
+			IsMdiContainer = true;
+			ClientSize = new Size(1024, 700);
+
+			ActionList = new TTntActionList();
+			ActionList.Name = "ActionList";
+			ActionList.Visible = false;
+			MainMenu = new MenuStrip();
+			ModulesMenu = new ToolStripMenuItem("&Modules");
+			RecordMenu = new ToolStripMenuItem("&Record");
+			ToolStripMenuItem fileMenu = new ToolStripMenuItem("&File");
+			fileMenu.DropDownItems.Add("E&xit", null, (s, e) => Close());
+			MainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, ModulesMenu, RecordMenu });
+
+			SaveAction = AddAction("SaveAction", "&Save", Keys.Control | Keys.S);
+			NewAction = AddAction("NewAction", "&New", Keys.Control | Keys.N);
+			DeleteAction = AddAction("DeleteAction", "&Delete", Keys.None);
+			PrintAction = AddAction("PrintAction", "&Print", Keys.Control | Keys.P);
+			ReloadAction = AddAction("ReloadAction", "Re&load", Keys.F5);
+			BackAction = AddAction("BackAction", "&Back", Keys.None);
+			DetailAction = AddAction("DetailAction", "De&tail", Keys.None);
+			FirstAction = AddAction("FirstAction", "&First", Keys.None);
+			PreviousAction = AddAction("PreviousAction", "P&revious", Keys.None);
+			NextAction = AddAction("NextAction", "Ne&xt", Keys.None);
+			LastAction = AddAction("LastAction", "&Last", Keys.None);
+
+			MainMenuStrip = MainMenu;
+			Controls.Add(ActionList);
+			Controls.Add(MainMenu);
+		}
+
+		private TTntAction AddAction(string id, string text, Keys keys)
+		{
+			TTntAction action = new TTntAction();
+			action.ID = id;
+			action.Text = text;
+			action.ToolTipText = text.Replace("&", "");
+			action.ShortcutKeys = keys;
+			action.Enabled = false;
+			ActionList.Actions.Add(action);
+			ToolStripMenuItem item = new ToolStripMenuItem();
+			RecordMenu.DropDownItems.Add(item);
+			ActionList.SetAction(item, action);
+			return action;
+		}
+	}
+}
