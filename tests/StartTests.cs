@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-	[Collection("UI")]
 	public class StartTests
 	{
 		[Fact]

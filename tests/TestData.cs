@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using BaseDB;
+using Xunit;
+
+// The data store is one per process: tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Enterprise.Tests
 {
