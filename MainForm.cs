@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Burkovsky.Controls;
@@ -8,6 +9,7 @@ namespace Enterprise
 	/// <summary>
 	/// The main window: an MDI parent in which the modules' documents open. It owns the shared
 	/// actions that the documents link their tool buttons to, and the menu that opens the modules.
+	/// The actions run on the active document's controller and are enabled as that document says.
 	/// </summary>
 	public class MainForm : Form
 	{
@@ -57,9 +59,44 @@ namespace Enterprise
 			NextAction = AddAction("NextAction", "Ne&xt", Keys.None);
 			LastAction = AddAction("LastAction", "&Last", Keys.None);
 
+			SaveAction.Execute += (s, e) => OnDocument(c => c.Save());
+			NewAction.Execute += (s, e) => OnDocument(c => c.Create());
+			DeleteAction.Execute += (s, e) => OnDocument(c => c.Delete());
+			PrintAction.Execute += (s, e) => OnDocument(c => c.Print());
+			ReloadAction.Execute += (s, e) => OnDocument(c => c.Reload());
+			BackAction.Execute += (s, e) => OnDocument(c => c.PreviousPage());
+			DetailAction.Execute += (s, e) => OnDocument(c => c.NextPage());
+			FirstAction.Execute += (s, e) => OnDocument(c => c.First());
+			PreviousAction.Execute += (s, e) => OnDocument(c => c.Previous());
+			NextAction.Execute += (s, e) => OnDocument(c => c.Next());
+			LastAction.Execute += (s, e) => OnDocument(c => c.Last());
+			MdiChildActivate += (s, e) => UpdateDocumentActions();
+
 			MainMenuStrip = MainMenu;
 			Controls.Add(ActionList);
 			Controls.Add(MainMenu);
+		}
+
+		/// <summary>Runs an action on the controller of the active document (none: nothing happens).</summary>
+		private void OnDocument(Action<VDocumentController> action)
+		{
+			TVDocument document = ActiveMdiChild as TVDocument;
+			VDocumentController controller = document == null ? null : document.GetDocumentController();
+			if (controller != null)
+				action(controller);
+		}
+
+		/// <summary>The actions follow the active document; without one they are disabled.</summary>
+		private void UpdateDocumentActions()
+		{
+			TVDocument document = ActiveMdiChild as TVDocument;
+			if (document != null)
+				document.ApplyActions();
+			else
+			{
+				foreach (TTntAction action in ActionList.Actions)
+					action.Enabled = false;
+			}
 		}
 
 		private TTntAction AddAction(string id, string text, Keys keys)
