@@ -70,7 +70,7 @@ namespace Enterprise
 			PreviousAction.Execute += (s, e) => OnDocument(c => c.Previous());
 			NextAction.Execute += (s, e) => OnDocument(c => c.Next());
 			LastAction.Execute += (s, e) => OnDocument(c => c.Last());
-			MdiChildActivate += (s, e) => UpdateDocumentActions();
+			MdiChildActivate += (s, e) => TVDocument.ApplyActionsOfActive(this);
 
 			MainMenuStrip = MainMenu;
 			Controls.Add(ActionList);
@@ -86,18 +86,6 @@ namespace Enterprise
 				action(controller);
 		}
 
-		/// <summary>The actions follow the active document; without one they are disabled.</summary>
-		private void UpdateDocumentActions()
-		{
-			TVDocument document = ActiveMdiChild as TVDocument;
-			if (document != null)
-				document.ApplyActions();
-			else
-			{
-				foreach (TTntAction action in ActionList.Actions)
-					action.Enabled = false;
-			}
-		}
 
 		private TTntAction AddAction(string id, string text, Keys keys)
 		{

@@ -160,6 +160,32 @@ namespace VarCom10
 			return MdiParent != null && MdiParent.ActiveMdiChild == this;
 		}
 
+		/// <summary>The main window's record actions as its active document enables them; all disabled without one.</summary>
+		internal static void ApplyActionsOfActive(Form main)
+		{
+			TVDocument document = main.ActiveMdiChild as TVDocument;
+			if (document != null && !document.IsDisposed && document.Visible)
+				document.ApplyActions();
+			else
+			{
+				foreach (string id in ActionIds)
+				{
+					TTntAction action = NetHelpers.FindActionByName(main, id);
+					if (action != null)
+						action.Enabled = false;
+				}
+			}
+		}
+
+		/// <summary>After closing, the main window's actions follow the document that is active then (or none).</summary>
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			Form main = MdiParent;
+			base.OnFormClosed(e);
+			if (main != null && main.IsHandleCreated && !main.IsDisposed)
+				main.BeginInvoke((Action)(() => ApplyActionsOfActive(main)));
+		}
+
 		protected override void OnActivated(EventArgs e)
 		{
 			base.OnActivated(e);

@@ -53,7 +53,8 @@ namespace VarCom10
 
 		/// <summary>
 		/// Makes <paramref name="state"/> current after leaving the current state's record (ask to save):
-		/// the document shows the state's page, then the state is initialized.
+		/// the document shows the state's page, then the state is initialized (in update: input events
+		/// while it fills its frame are no changes).
 		/// </summary>
 		public void SetState(VState state)
 		{
@@ -62,13 +63,16 @@ namespace VarCom10
 			mState = state;
 			if (mDocument != null && state.GetPageIndex() >= 0)
 				mDocument.SetActivePageIndex(state.GetPageIndex());
-			try
+			using (new Guard(this))
 			{
-				state.Initialize();
-			}
-			catch (VException e)
-			{
-				ShowException(e);
+				try
+				{
+					state.Initialize();
+				}
+				catch (VException e)
+				{
+					ShowException(e);
+				}
 			}
 			UpdateActions();
 		}

@@ -236,6 +236,16 @@ namespace VarCom10
 		{
 		}
 
+		/// <summary>Loads when there are no records yet, else shows the selected one; the document gets the selected record.</summary>
+		public override void Initialize()
+		{
+			if (mBos == null || mBos.Count == 0)
+				Load();
+			else
+				FillInUpdate();
+			SelectionChanged();
+		}
+
 		public TBo GetSelected()
 		{
 			return IsValid() ? mBos[mPos] : default(TBo);
