@@ -27,6 +27,8 @@ namespace VarCom10
 		private StringCollection mColumnHidden;
 		private DataGridViewCell mEditCell;
 		private string mEditText;
+		private DataGridViewColumn mSortColumn;
+		private ListSortDirection mSortDirection;
 
 		public event VCanEditCellEvent OnCanEditCell;
 		public event VFormatCellEvent VOnFormatCell;
@@ -35,7 +37,6 @@ namespace VarCom10
 		{
 			AllowUserToAddRows = false;
 			AllowUserToDeleteRows = false;
-			SortCompare += CompareRows;
 		}
 
 		public object AdditionalExcelInfo { get; set; }
@@ -79,7 +80,7 @@ namespace VarCom10
 			}
 		}
 
-		/// <summary>The number of rows; setting it adds empty rows at the end or removes the last ones.</summary>
+		/// <summary>The number of rows; setting it adds empty rows at the end or removes the last shown ones (one row stays).</summary>
 		public int RowsCount
 		{
 			get { return Rows.Count; }
@@ -278,20 +279,36 @@ namespace VarCom10
 			return true;
 		}
 
-		/// <summary>Sorts again by the sorted column (rows added after a sort are not in order).</summary>
-		internal void Resort()
+		/// <summary>
+		/// Sorts the rows by the values of a column (dates, also VDate, numbers and texts in their
+		/// order, no value first; equal values in data order). The current row stays current.
+		/// </summary>
+		public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
 		{
-			if (SortedColumn == null || SortOrder == SortOrder.None)
-				return;
+			int current = CurrentCell == null ? -1 : CellToDataRowIndex(CurrentCell.RowIndex);
 			mSilent++;
 			try
 			{
-				Sort(SortedColumn, SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+				base.Sort(new RowComparer(this, dataGridViewColumn.Index, direction));
 			}
 			finally
 			{
 				mSilent--;
 			}
+			mSortColumn = dataGridViewColumn;
+			mSortDirection = direction;
+			foreach (DataGridViewColumn column in Columns)
+				column.HeaderCell.SortGlyphDirection = SortOrder.None;
+			dataGridViewColumn.HeaderCell.SortGlyphDirection = direction == ListSortDirection.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+			if (current >= 0)
+				SetCurrentRow(current);
+		}
+
+		/// <summary>Sorts again as last sorted (rows added after a sort are not in order).</summary>
+		internal void Resort()
+		{
+			if (mSortColumn != null && mSortColumn.DataGridView == this)
+				Sort(mSortColumn, mSortDirection);
 		}
 
 		// ---- what the grid tells (not while the grid itself changes rows or values)
@@ -460,13 +477,27 @@ namespace VarCom10
 				column.Visible = false;
 		}
 
-		/// <summary>Sorts by value: dates (also VDate), numbers and texts in their order, no value first; equal values in data order.</summary>
-		private void CompareRows(object sender, DataGridViewSortCompareEventArgs e)
+		/// <summary>Orders rows by the value in one column, equal values in data order.</summary>
+		private class RowComparer : System.Collections.IComparer
 		{
-			e.SortResult = CompareValues(e.CellValue1, e.CellValue2);
-			if (e.SortResult == 0)
-				e.SortResult = CellToDataRowIndex(e.RowIndex1).CompareTo(CellToDataRowIndex(e.RowIndex2));
-			e.Handled = true;
+			private readonly VGrid mGrid;
+			private readonly int mColumn;
+			private readonly int mSign;
+
+			public RowComparer(VGrid grid, int column, ListSortDirection direction)
+			{
+				mGrid = grid;
+				mColumn = column;
+				mSign = direction == ListSortDirection.Ascending ? 1 : -1;
+			}
+
+			public int Compare(object x, object y)
+			{
+				DataGridViewRow a = (DataGridViewRow)x;
+				DataGridViewRow b = (DataGridViewRow)y;
+				int result = mSign * CompareValues(a.Cells[mColumn].Value, b.Cells[mColumn].Value);
+				return result != 0 ? result : DataRow(a).CompareTo(DataRow(b));
+			}
 		}
 
 		private static int CompareValues(object a, object b)
