@@ -70,12 +70,12 @@ namespace Enterprise.Tests
 			InGerman(() =>
 			{
 				TVDateField field = new TVDateField();
-				Assert.Null(field.GetDate());
+				Assert.Equal(DateTime.MinValue, field.GetDate());
 				Assert.True(field.GetVDate().IsEmpty());
 				field.Text = "7.3.2024";
 				Assert.Equal(new DateTime(2024, 3, 7), field.GetDate());
 				field.Text = "kein Datum";
-				Assert.Null(field.GetDate());
+				Assert.Equal(DateTime.MinValue, field.GetDate());
 				field.SetDate(new DateTime(2024, 3, 7, 15, 30, 0));
 				Assert.Equal("07.03.2024", field.Text);
 				Assert.Equal(new DateTime(2024, 3, 7), field.GetVDate().ToDateTime());

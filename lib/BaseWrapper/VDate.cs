@@ -27,9 +27,16 @@ namespace BaseWrapper
 			return mDate == null;
 		}
 
-		public DateTime? ToDateTime()
+		/// <summary>The date; DateTime.MinValue when empty, which lies outside every period.</summary>
+		public DateTime ToDateTime()
 		{
-			return mDate;
+			return mDate ?? DateTime.MinValue;
+		}
+
+		/// <summary>The date, or null when empty.</summary>
+		internal DateTime? Date
+		{
+			get { return mDate; }
 		}
 
 		/// <summary>The first day of this date's month (today's month when empty).</summary>

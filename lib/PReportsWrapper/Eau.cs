@@ -30,8 +30,8 @@ namespace PReportsWrapper
 		{
 			Dictionary<string, EmployeeShort> employees = EmployeeShort.GetEmployees(oidCompany).ToDictionary(e => e.GetObjectID());
 			EmployeeFilter employeeFilter = (EmployeeFilter)filter;
-			DateTime? low = from.ToDateTime();
-			DateTime? high = until.ToDateTime();
+			DateTime? low = from.Date;
+			DateTime? high = until.Date;
 			List<EauInformation> result = new List<EauInformation>();
 			foreach (XElement row in Store.Rows("EauAccount").Where(r => (string)r.Attribute("Company") == oidCompany))
 			{
@@ -47,7 +47,7 @@ namespace PReportsWrapper
 					continue;
 				result.Add(new EauInformation(new EauAccount(row, employee), dxag, row.Elements("EauDxkk").LastOrDefault()));
 			}
-			return result.OrderBy(i => i.GetEauAccount().GetPersonnelNumber()).ThenBy(i => i.GetDxagAuabag().ToDateTime()).ToList();
+			return result.OrderBy(i => i.GetEauAccount().GetPersonnelNumber()).ThenBy(i => i.GetDxagAuabag().Date).ToList();
 		}
 
 		/// <summary>The request and the replies of an account.</summary>
@@ -211,7 +211,7 @@ namespace PReportsWrapper
 
 		private static string Day(VDate date)
 		{
-			DateTime? d = date.ToDateTime();
+			DateTime? d = date.Date;
 			return d == null ? "-" : d.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
 		}
 

@@ -10,21 +10,30 @@ namespace VarCom10
 	/// </summary>
 	public class TVDateField : TVEdit
 	{
-		/// <summary>The date of the text, or null when the field holds no date.</summary>
-		public DateTime? GetDate()
+		/// <summary>
+		/// The date of the text; DateTime.MinValue when the field holds no date (empty text or text
+		/// that is no date), as the callers read the date before they look at the text.
+		/// </summary>
+		public DateTime GetDate()
+		{
+			DateTime? date = ParseDate();
+			return date ?? DateTime.MinValue;
+		}
+
+		/// <summary>The date of the text; an empty VDate when the field holds no date.</summary>
+		public VDate GetVDate()
+		{
+			DateTime? date = ParseDate();
+			return date == null ? new VDate() : new VDate(date.Value);
+		}
+
+		private DateTime? ParseDate()
 		{
 			DateTime date;
 			if (string.IsNullOrWhiteSpace(Text)
 				|| !DateTime.TryParse(Text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out date))
 				return null;
 			return date.Date;
-		}
-
-		/// <summary>The date of the text; an empty VDate when the field holds no date.</summary>
-		public VDate GetVDate()
-		{
-			DateTime? date = GetDate();
-			return date == null ? new VDate() : new VDate(date.Value);
 		}
 
 		public void SetDate(DateTime date)
@@ -35,7 +44,7 @@ namespace VarCom10
 		/// <summary>Shows the date; null or an empty VDate empties the field.</summary>
 		public void SetDate(VDate date)
 		{
-			DateTime? value = date == null ? null : date.ToDateTime();
+			DateTime? value = date == null ? null : date.Date;
 			if (value == null)
 				Text = "";
 			else
@@ -50,7 +59,7 @@ namespace VarCom10
 		/// <summary>Shows a typed date in the short date format before the Leave handlers run.</summary>
 		protected override void OnLeave(EventArgs e)
 		{
-			DateTime? date = GetDate();
+			DateTime? date = ParseDate();
 			if (date != null)
 			{
 				string text = date.Value.ToString("d", CultureInfo.CurrentCulture);

@@ -42,7 +42,7 @@ namespace VarCom10
 		public override string Format(object value)
 		{
 			if (value is VDate)
-				value = ((VDate)value).ToDateTime();
+				value = ((VDate)value).Date;
 			return value is DateTime ? ((DateTime)value).ToShortDateString() : base.Format(value);
 		}
 	}

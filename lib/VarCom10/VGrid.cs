@@ -516,7 +516,7 @@ namespace VarCom10
 		private static object Comparable(object value)
 		{
 			if (value is VDate)
-				return ((VDate)value).ToDateTime();
+				return ((VDate)value).Date;
 			if (value is int || value is long || value is short || value is double || value is float || value is decimal || value is uint)
 				return Convert.ToDecimal(value);
 			return value is string && (string)value == "" ? null : value;
