@@ -72,6 +72,8 @@ namespace Enterprise
 			LastAction.Execute += (s, e) => OnDocument(c => c.Last());
 			MdiChildActivate += (s, e) => TVDocument.ApplyActionsOfActive(this);
 
+			ModulesMenu.DropDownItems.Add("&Manual postings", null, (s, e) => OpenManualPost());
+
 			MainMenuStrip = MainMenu;
 			Controls.Add(ActionList);
 			Controls.Add(MainMenu);
@@ -86,6 +88,15 @@ namespace Enterprise
 				action(controller);
 		}
 
+
+		/// <summary>Opens a manual-posting document (cost accounting) in the main window.</summary>
+		public VManualPost.TVManualPostForm OpenManualPost()
+		{
+			VManualPost.TVManualPostForm document = new VManualPost.TVManualPostForm();
+			document.MdiParent = this;
+			document.Show();
+			return document;
+		}
 
 		private TTntAction AddAction(string id, string text, Keys keys)
 		{

@@ -100,7 +100,7 @@ namespace VManualPost
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::~ManualPostDetailState");
 			mFrame.SetState(null);
-			mSplitState.RemoveDataChangedListener(this);
+			this.mSplitState.RemoveDataChangedListener(this);
 			CostingStringLists.AreaTypeStringListForPost areaTypes = mAreaTypes;
 			if (areaTypes != null)
 			{

@@ -6,20 +6,16 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.ExceptionServices;
 
-using NorraTix10;
 
 using BaseWrapper;
 using FrameworkWrapper;
-using CashbookWrapper;
-using PersonalAccWrapper;
-using NomledgerWrapper;
 using BasicCostingWrapper;
 
 using CostingStringLists;
 using CostingDialogs;
-using CostingEditDialogs;
 
 using FrameworkStringLists;
+using VarCom10;
 
   ////Der Listenstatus.
 public class ManualPostListState : NewCallbackListState< ActCostingTransaction, ActCostingTransactionCallback, EmptyData >
@@ -88,6 +84,358 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         private PlanVariantStringList mPlanVariants = null; 
 
         public static string STATE_ID = "ManualPostListState";
+
+        /** Die Meldungstexte in dieser Reihenfolge (die Plausis und die Aktionen lesen sie nach Index). */
+        private static readonly string[] MESSAGES = {
+            "Cost centre to must not be lower than cost centre from!",
+            "Cost unit to must not be lower than cost unit from!",
+            "To must not be lower than from!",
+            "Amount to must not be lower than amount from!",
+            "Cost type to must not be lower than cost type from!",
+            "Quantity to must not be lower than quantity from!",
+            "Date to must not be before date from!",
+            "Reference date to must not be before reference date from!",
+            "Delete the selected postings?",
+            "Deleting postings",
+            "Number of postings: ",
+            "Post the selected postings?",
+            "Posting",
+            "Postings copied",
+            "Copying postings",
+            "Unfinished postings were not copied!" };
+
+        /** Die Währungen der Firma (für die Währungsspalte). */
+        private CostingCurrencyStringList mCurrencyObjects = null;
+        /** Die Firma von mCurrencyObjects. */
+        private string mCurrencyCompany = null;
+
+        /**
+         * Der Listenstatus auf dem Grid seines Frames: Auswahlhelfer, die Listen des Suchfilters,
+         * der Kostenträgerdialog und die Meldungen (erst gefüllt, dann beim Translator registriert).
+         * @param frame Das Frame.
+         * @param controller Der Kontroller.
+         * @param parent Die Stapelliste.
+         */
+        public ManualPostListState(TVManualPostListFrame frame, ManualPostController controller, ManualPostSequenceListState parent)
+            : base(controller, frame.Grid)
+        {
+            mFrame = frame;
+            mController = controller;
+            mParent = parent;
+            mDefaultSave = true;
+            mGridHelper = new GridHelper(frame.Grid);
+            mStateList = new ActCostingStateEnumStringList();
+            mUserStringList = new UserStringList();
+            mDeleteUser = true;
+            mCurrencies = new CurrencyStringList();
+            mAreaTypes = new AreaTypeStringList();
+            mPlanVariants = new PlanVariantStringList(controller.GetCurrentCompany(), new CostingYear());
+            mCostUnits = new List<CostUnitShort>();
+            mSearchCostUnitDialog = new TVSearchCostUnitDialog();
+            mMessages = new TTntStringList();
+            foreach (string message in MESSAGES)
+                mMessages.Add(message);
+            GetTranslator().Register(mMessages, "MessageList");
+            GetTranslator().Register(mStateList, "StateList");
+            GetTranslator().Register(mUserStringList, "UserList");
+            GetTranslator().Register(mAreaTypes, "AreaTypes");
+        }
+
+        /**
+         * Füllt die Zeile mPos mit der Buchung: Auswahl, Belegdatum, Buchungsdatum, Beleg- und
+         * Laufnummer, Betrag, Währung, Status, Kostenarten, Bereich, Planvariante, Anzahl der
+         * Aufteilungen, fertig, Stapel, Beschreibung.
+         */
+        public override void FillData()
+        {
+            ActCostingTransaction bo = null;
+
+            if (!IsValid())
+                return;
+
+            bo = GetSelected();
+            mGrid.SetCellValue(0, mPos, false);
+            mGrid.SetCellValue(1, mPos, bo.TransactionDate);
+            mGrid.SetCellValue(2, mPos, bo.DocumentDate);
+            mGrid.SetCellValue(3, mPos, bo.ReferenceNumber);
+            mGrid.SetCellValue(4, mPos, bo.SequenceNumber);
+            mGrid.SetCellValue(5, mPos, bo.Amount);
+            mGrid.SetCellValue(6, mPos, CurrencyCode(bo.OidCurrency));
+            mGrid.SetCellValue(7, mPos, mStateList.Strings[(int)bo.ActCostingStateEnumObject + 1]);
+            mGrid.SetCellValue(8, mPos, CostTypeCodes(bo.ActCostingObject));
+            mGrid.SetCellValue(9, mPos, mAreaTypes.Strings[(int)bo.CostingAreaTypeEnumObject]);
+            mGrid.SetCellValue(10, mPos, PlanVariantText(bo.OidPlanVariant));
+            mGrid.SetCellValue(11, mPos, bo.ActCostingObject.Lines.Count);
+            mGrid.SetCellValue(12, mPos, !bo.IsUnfinished);
+            mGrid.SetCellValue(13, mPos, bo.OidBatchIndex);
+            mGrid.SetCellValue(14, mPos, bo.Description);
+        }
+
+        /** Der Code der Währung. */
+        private string CurrencyCode(string oid)
+        {
+            string company = mController.GetCurrentCompany().ObjectID;
+
+            if (mCurrencyObjects == null || mCurrencyCompany != company)
+            {
+                mCurrencyObjects = new CostingCurrencyStringList(company, false, false);
+                mCurrencyCompany = company;
+            }
+            for (int i = 0; i < mCurrencyObjects.Count; i++)
+            {
+                int index = i;
+                if (mCurrencyObjects.GetObject(ref index).ObjectID == oid)
+                    return mCurrencyObjects.Strings[i];
+            }
+            return "";
+        }
+
+        /** Die Codes der Kostenarten der Aufteilung (jede einmal). */
+        private static string CostTypeCodes(ActCosting act)
+        {
+            List<string> codes = new List<string>();
+
+            foreach (ActCostingLine line in act.Lines)
+            {
+                try
+                {
+                    string code = CostTypeBaseShort.GetCostTypeBaseShort(line.OidCostType).Code;
+                    if (!codes.Contains(code))
+                        codes.Add(code);
+                }
+                catch (VException)
+                {
+                }
+            }
+            return String.Join(", ", codes);
+        }
+
+        /** Der Text der Planvariante. */
+        private string PlanVariantText(string oid)
+        {
+            for (int i = 0; !String.IsNullOrEmpty(oid) && i < mPlanVariants.Count; i++)
+            {
+                int index = i;
+                if (mPlanVariants.GetObject(ref index).ObjectID == oid)
+                    return mPlanVariants.Strings[i];
+            }
+            return "";
+        }
+
+        /**
+         * Der Filter der Liste: im Stapelmodus die Buchungen des gewählten Stapels, im Suchmodus
+         * die Felder des Suchfilters (die ClearFilterControls leert). Ein Bereich, dessen bis vor
+         * dem von liegt, wird mit seiner Meldung abgelehnt (VException, die Liste bleibt leer).
+         * @return Der ActCostingTransactionFilter.
+         */
+        protected override object CreateFilter()
+        {
+            ActCostingTransactionFilter filter = new ActCostingTransactionFilter();
+            int index = 0;
+
+            if (!mSearchMode)
+            {
+                filter.BatchIndex = mParent.GetBatchIndex();
+                return filter;
+            }
+
+            filter.FromDate = DateOf(mFrame.FromDateField);
+            filter.ToDate = DateOf(mFrame.ToDateField);
+            CheckOrder(filter.FromDate, filter.ToDate, 6);
+            filter.ReferenceFromDate = DateOf(mFrame.ReferenceFromDateField);
+            filter.ReferenceToDate = DateOf(mFrame.ReferenceToDateField);
+            CheckOrder(filter.ReferenceFromDate, filter.ReferenceToDate, 7);
+
+            index = mFrame.YearFromVComboBox.SelectedIndex;
+            CostingYear fromYear = (index > 0 && mFromYears != null) ? mFromYears.GetObject(ref index) : null;
+            index = mFrame.YearToVComboBox.SelectedIndex;
+            CostingYear toYear = (index > 0 && mToYears != null) ? mToYears.GetObject(ref index) : null;
+            filter.FromYear = fromYear == null ? null : fromYear.ObjectID;
+            filter.ToYear = toYear == null ? null : toYear.ObjectID;
+            if (fromYear != null && toYear != null)
+            {
+                filter.FromPeriod = PeriodOid(mFromPeriodStringList, mFrame.PeriodFromComboBox);
+                filter.ToPeriod = PeriodOid(mToPeriodStringList, mFrame.PeriodToVComboBox);
+            }
+
+            filter.State = mFrame.StateComboBox.SelectedIndex;
+            index = mFrame.UserComboBox.SelectedIndex;
+            filter.UserCode = (index >= 0 && index < mUserStringList.Count) ? mUserStringList.Strings[index] : "";
+            filter.ReferenceNumberFrom = mFrame.ReferenceNumberFromEdit.Text.Trim();
+            filter.SequenceNumberFrom = mFrame.SequenceNumberFromEdit.Text.Trim();
+
+            index = mAreaTypes.Strings.IndexOf(mFrame.AreaTypeComboBox.Text);
+            if (mFrame.AreaTypeComboBox.SelectedIndex >= 0 && index >= 0)
+            {
+                filter.Area = mAreaTypes.GetEnum(index);
+                index = mFrame.PlanVariantComboBox.SelectedIndex;
+                if (filter.Area == CostingAreaTypeEnum.PLANNING && index >= 0 && mPlanVariants.Count > 0)
+                    filter.OidPlanVariant = mPlanVariants.GetObject(ref index).ObjectID;
+            }
+
+            filter.CostTypeFrom = mFrame.CTFromVEditPanel.Text.Trim();
+            filter.CostTypeSubFrom = mFrame.CTSubFromVComboBox.Text.Trim();
+            filter.CostTypeTo = mFrame.CTToVEditPanel.Text.Trim();
+            filter.CostTypeSubTo = mFrame.CTSubToVComboBox.Text.Trim();
+            CheckOrder(filter.CostTypeFrom, filter.CostTypeTo, 4);
+            filter.CostCentreFrom = mFrame.CCFromVEditPanel.Text.Trim();
+            filter.CostCentreTo = mFrame.CCToVEditPanel.Text.Trim();
+            CheckOrder(filter.CostCentreFrom, filter.CostCentreTo, 0);
+            filter.CostUnitFrom = mFrame.CUFromVEditPanel.Text.Trim();
+            filter.CostUnitTo = mFrame.CUToVEditPanel.Text.Trim();
+            CheckOrder(filter.CostUnitFrom, filter.CostUnitTo, 1);
+            filter.MeasureFrom = mFrame.MeasuresFromComboBox.Text.Trim();
+            filter.MeasureTo = mFrame.MeasuresToComboBox.Text.Trim();
+            CheckOrder(filter.MeasureFrom, filter.MeasureTo, 2);
+            filter.AmountFrom = NumberOf(mFrame.AmountFromNumberField);
+            filter.AmountTo = NumberOf(mFrame.AmountToNumberField);
+            CheckOrder(filter.AmountFrom, filter.AmountTo, 3);
+            filter.QuantityFrom = NumberOf(mFrame.QuantityAmountFromNumberField);
+            filter.QuantityTo = NumberOf(mFrame.QuantityAmountToNumberField);
+            CheckOrder(filter.QuantityFrom, filter.QuantityTo, 5);
+            filter.Description = mFrame.DescriptionEdit.Text.Trim();
+
+            return filter;
+        }
+
+        /** Das Datum des Felds, null ohne Datum. */
+        private static DateTime? DateOf(TVDateField field)
+        {
+            DateTime date = field.GetDate();
+            return date == DateTime.MinValue ? (DateTime?)null : date;
+        }
+
+        /** Die Zahl des Felds, null wenn es leer ist. */
+        private static decimal? NumberOf(TVNumberField field)
+        {
+            return String.IsNullOrEmpty(field.Text.Trim()) ? (decimal?)null : field.GetDecimal();
+        }
+
+        /** Die ObjectID der gewählten Periode (Eintrag 0: keine), sonst null. */
+        private static string PeriodOid(CostingYearPeriodStringList periods, TVComboBox box)
+        {
+            int index = box.SelectedIndex;
+            if (periods == null || index <= 0)
+                return null;
+            CostingPeriod period = periods.GetObject(ref index);
+            return period == null ? null : period.ObjectID;
+        }
+
+        /** Lehnt einen Bereich ab, dessen bis vor dem von liegt (ein leeres Ende begrenzt nicht). */
+        private void CheckOrder<T>(T from, T to, int message)
+        {
+            bool wrong;
+
+            if (from == null || to == null || (from is string && (String.IsNullOrEmpty(from as string) || String.IsNullOrEmpty(to as string))))
+                return;
+            if (from is string)
+                wrong = String.Compare(to as string, from as string) < 0;
+            else
+                wrong = Comparer<T>.Default.Compare(to, from) < 0;
+            if (wrong)
+                throw new VException(mMessages.Strings[message]);
+        }
+
+        /**
+         * Füllt die Bereiche (Ist, Plan, Standard; Standard nur mit Standardkosten, Plan nur mit
+         * Planvarianten) und die Planvarianten der Firma; die Auswahl bleibt, soweit es sie noch gibt.
+         */
+        public void FillAreaTypes()
+        {
+            CompanyShort co = mDocumentController.GetCurrentCompany();
+            int areaIndex = mFrame.AreaTypeComboBox.SelectedIndex;
+            int variantIndex = mFrame.PlanVariantComboBox.SelectedIndex;
+
+            if (mPlanVariants != null)
+                mPlanVariants.Dispose();
+            mPlanVariants = new PlanVariantStringList(co, new CostingYear());
+
+            mFrame.AreaTypeComboBox.Items.Clear();
+            mFrame.AreaTypeComboBox.Items.AddRange(mAreaTypes.Strings.ToArray());
+            if (!mController.IsStandardCosts() && mFrame.AreaTypeComboBox.Items.Count > 2)
+                mFrame.AreaTypeComboBox.Items.RemoveAt(2);
+            if (mPlanVariants.Count == 0 && mFrame.AreaTypeComboBox.Items.Count > 1)
+                mFrame.AreaTypeComboBox.Items.RemoveAt(1);
+            mFrame.AreaTypeComboBox.SelectedIndex = areaIndex < mFrame.AreaTypeComboBox.Items.Count ? areaIndex : -1;
+
+            mFrame.PlanVariantComboBox.VItems = mPlanVariants;
+            if (mPlanVariants.Count > 0)
+                mFrame.PlanVariantComboBox.SelectedIndex = (variantIndex >= 0 && variantIndex < mPlanVariants.Count) ? variantIndex : 0;
+        }
+
+        /** Lädt die Kostenarten der Firma (für die Unterkostenarten) und ihre Kostenträger (für den Kostenträgerdialog). */
+        public void LoadCostTypes()
+        {
+            CompanyShort co = mDocumentController.GetCurrentCompany();
+            CostUnitFilter filter = new CostUnitFilter();
+
+            if (mCostTypeShortStringList != null)
+                mCostTypeShortStringList.Dispose();
+            mCostTypeShortStringList = new KostenartShortStringList(co.ObjectID);
+
+            filter.OidFirma = co.ObjectID;
+            NetHelpers.delVec(ref mCostUnits);
+            mCostUnits = CostUnitShort.GetCostUnitShorts(filter);
+        }
+
+        /** Füllt die von Perioden mit den Perioden des von Jahrs (Eintrag 0: keine Periode). */
+        public void FillFromPeriodsComboBox()
+        {
+            FillPeriods(ref mFromPeriodStringList, mFromYears, mFrame.YearFromVComboBox, mFrame.PeriodFromComboBox);
+        }
+
+        /** Füllt die bis Perioden mit den Perioden des bis Jahrs (Eintrag 0: keine Periode). */
+        public void FillToPeriodsComboBox()
+        {
+            FillPeriods(ref mToPeriodStringList, mToYears, mFrame.YearToVComboBox, mFrame.PeriodToVComboBox);
+        }
+
+        private static void FillPeriods(ref CostingYearPeriodStringList periods, OpenCostingYearStringList years, TVComboBox yearBox, TVComboBox periodBox)
+        {
+            int index = yearBox.SelectedIndex;
+            CostingYear year = (years != null && index > 0) ? years.GetObject(ref index) : null;
+
+            if (periods != null)
+                periods.Dispose();
+            periods = null;
+            periodBox.Clear();
+            if (year == null)
+                return;
+            periods = new CostingYearPeriodStringList(year, true, true);
+            periodBox.VItems = periods;
+            periodBox.SelectedIndex = 0;
+        }
+
+        /**
+         * Zeigt in den Datumsfeldern die Daten der gewählten Jahre und Perioden: von der erste Tag
+         * der von Periode (ohne Periode: des von Jahrs), bis der letzte Tag der bis Periode (des bis Jahrs).
+         */
+        public void ActDateDisplay()
+        {
+            CostingPeriod from = PeriodOrYearEnd(mFromPeriodStringList, mFrame.PeriodFromComboBox, true);
+            CostingPeriod to = PeriodOrYearEnd(mToPeriodStringList, mFrame.PeriodToVComboBox, false);
+
+            if (from == null)
+                mFrame.FromDateField.Text = "";
+            else
+                mFrame.FromDateField.SetDate(from.StartDate);
+            if (to == null)
+                mFrame.ToDateField.Text = "";
+            else
+                mFrame.ToDateField.SetDate(to.EndDate);
+        }
+
+        /** Die gewählte Periode, ohne Wahl die erste (first) oder letzte Periode des Jahrs; null ohne Jahr. */
+        private static CostingPeriod PeriodOrYearEnd(CostingYearPeriodStringList periods, TVComboBox box, bool first)
+        {
+            int index = box.SelectedIndex;
+
+            if (periods == null || periods.Count < 2)
+                return null;
+            if (index <= 0)
+                index = first ? 1 : periods.Count - 1;
+            return periods.GetObject(ref index);
+        }
 
         /** Dispose-Funktion für das C#-Objekt. */
         [HandleProcessCorruptedStateExceptions]

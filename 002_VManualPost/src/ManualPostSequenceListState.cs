@@ -40,6 +40,68 @@ namespace VManualPost
 		
 		public static string STATE_ID = "ManualPostSequenceListState";
 		
+		/// <summary>
+		/// The batch list on its frame's grid: the selection helper, the combo lists of the filter
+		/// and the messages (added in this order, then registered with the translator).
+		/// </summary>
+		public ManualPostSequenceListState(TVManualPostSequenceListFrame frame, ManualPostController controller) : base(controller, frame.Grid)
+		{
+			this.mFrame = frame;
+			this.mController = controller;
+			this.mGridHelper = new GridHelper(frame.Grid);
+			this.mStateList = new CostingStringLists.ActCostingStateEnumStringList();
+			this.mStateBatchList = new CostingStringLists.ActCostingBatchStateEnumStringList();
+			this.mSourceStringList = new CostingStringLists.ActCostingTypeEnumStringListSmall();
+			this.mUserStringList = new FrameworkStringLists.UserStringList();
+			this.mDeleteUser = true;
+			this.mMustReload = false;
+			// Entry 0 starts every count message; 1/2 delete, 3/4 close, 5/7 reopen (question,
+			// progress); 8 warns about unfinished batches left open.
+			this.mMessages = new VarCom10.TTntStringList();
+			this.mMessages.Add("Number of batches: ");
+			this.mMessages.Add("Delete the selected batches with their postings?");
+			this.mMessages.Add("Deleting batches");
+			this.mMessages.Add("Close the selected batches?");
+			this.mMessages.Add("Closing batches");
+			this.mMessages.Add("Reopen the selected batches?");
+			this.mMessages.Add("Batches reopened");
+			this.mMessages.Add("Reopening batches");
+			this.mMessages.Add("Batches with unfinished postings were not closed!");
+			this.GetTranslator().Register(this.mMessages, "MessageSequenceList");
+			this.GetTranslator().Register(this.mStateList, "StateList");
+			this.GetTranslator().Register(this.mStateBatchList, "BatchStateList");
+			this.GetTranslator().Register(this.mSourceStringList, "SourceList");
+			this.GetTranslator().Register(this.mUserStringList, "UserList");
+		}
+		
+		/// <summary>
+		/// The batch filter from the frame's filter controls (those ClearFilterControls resets): the
+		/// combo boxes give their index (the user combo its user code), an empty field filters nothing.
+		/// </summary>
+		protected override object CreateFilter()
+		{
+			ActCostingBatchFilter filter = new ActCostingBatchFilter();
+			int userIndex = this.mFrame.UserComboBox.SelectedIndex;
+			filter.UserCode = userIndex >= 0 && userIndex < this.mUserStringList.Count ? this.mUserStringList.Strings[userIndex] : "";
+			filter.State = this.mFrame.StateComboBox.SelectedIndex;
+			filter.BatchState = this.mFrame.BatchStateComboBox.SelectedIndex;
+			filter.FromDate = DateOf(this.mFrame.BatchFromDateField);
+			filter.ToDate = DateOf(this.mFrame.BatchToDateField);
+			filter.ReferenceNumber = this.mFrame.ReferenceNumberEdit.Text.Trim();
+			filter.SequenceNumber = this.mFrame.SequenceNumberEdit.Text.Trim();
+			filter.BatchIndex = this.mFrame.BatchIndexEdit.Text.Trim();
+			filter.FromInput = this.mFrame.FromInputComboBox.SelectedIndex;
+			filter.Description = this.mFrame.DescriptionEdit.Text.Trim();
+			return filter;
+		}
+		
+		/// <summary>The field's date, null when it holds none.</summary>
+		private static DateTime? DateOf(VarCom10.TVDateField field)
+		{
+			DateTime date = field.GetDate();
+			return date == DateTime.MinValue ? (DateTime?)null : date;
+		}
+		
 		private void
 		ReleaseResources()
 		{

@@ -208,6 +208,12 @@ namespace VManualPost
             return Result;
         }
 
+        /// <summary>The costing area chosen for the copies.</summary>
+        public CostingAreaTypeEnum GetSelectedArea()
+        {
+            return this.mAreas.GetEnum(this.VComboBoxAreas.SelectedIndex);
+        }
+
         private void DisposeMembers()
         {
             if (this.components != null)

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Burkovsky.Controls;
-using ForwardSoftware.Windows.Forms;
 using VarCom10;
-using VWE.Framework.Base;
 
 namespace VManualPost
 {

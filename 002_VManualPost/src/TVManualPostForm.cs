@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
-using ForwardSoftware.Windows.Forms;
 using FrameworkWrapper;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using VarCom10;
-using VCostingHelper;
-using VFrameworkComponents;
 using VFrameworkStringLists;
 using CostingStringLists;
-using XLSExporter;
-using VWE.Framework.Base; 
 
 namespace VManualPost
 {

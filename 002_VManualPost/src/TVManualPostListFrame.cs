@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Framework;
 
 using VarCom10;
-using CostingHelper;
 using CostingStringLists;
-using BaseDB;
 using BasicCostingWrapper;
 
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using VarCom10;
 using System.Drawing;
 using Burkovsky.Controls;
-using ForwardSoftware.Windows.Forms;
 
 namespace VManualPost
 {
