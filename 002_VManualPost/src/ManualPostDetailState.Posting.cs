@@ -130,16 +130,9 @@ namespace VManualPost
 			mBo.Rate = mFrame.RateNumberField.GetDecimal() == 0m ? 1m : mFrame.RateNumberField.GetDecimal();
 
 			mBo.IsPercent = mFrame.PercentCheckBox.Checked;
-			BasicCostingWrapper.ActCosting act = null;
+			BasicCostingWrapper.ActCosting act = mBo.ActCostingObject;
 			mSplitState.GetActCosting(ref act);
-			try
-			{
-				mBo.ActCostingObject = new BasicCostingWrapper.ActCosting(act);
-			}
-			finally
-			{
-				act.Dispose();
-			}
+			mBo.ActCostingObject = act;
 			mBo.Amount = mBo.IsPercent ? mFrame.VNumberFieldAmount.GetDecimal() : mSplitState.GetTotalAmount();
 
 			if (mFrame.YearComboBox.SelectedIndex >= 0)

@@ -263,6 +263,10 @@ namespace VManualPost
 			BasicCostingWrapper.CostingSetup vsetup = null;
 			string vuser = null;
 			BasicCostingWrapper.ActCostingTypeEnum vTransactionType;
+			// A check posted before a remote call set its flag runs while the call leads the
+			// document to its posting: it is skipped then, as CompanySelectionChanged skips it.
+			if (mManualPostController.mIsRemoteControl)
+				return;
 			using (VarCom10.VWaitCursor vWaitCursor = new VarCom10.VWaitCursor())
 			{
 				IACompany = (BaseWrapper.CompanyShort) GetDocumentController().GetCurrentCompany();
