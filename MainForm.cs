@@ -72,6 +72,8 @@ namespace Enterprise
 			LastAction.Execute += (s, e) => OnDocument(c => c.Last());
 			MdiChildActivate += (s, e) => TVDocument.ApplyActionsOfActive(this);
 
+			ModulesMenu.DropDownItems.Add("E-AU requests", null, (s, e) => new VEau.TVEauForm { MdiParent = this }.Show());
+
 			MainMenuStrip = MainMenu;
 			Controls.Add(ActionList);
 			Controls.Add(MainMenu);

@@ -23,6 +23,25 @@ namespace VEau
         public static string STATE_ID = "EauListState";
         
         /// <summary>
+        /// The list of the frame's reports tab, over the frame's grid; it is its own data source (the
+        /// detail shows its selected record). Its messages are registered with the frame's translator;
+        /// the employments tab's state is handed over by SetEmploymentCBListState.
+        /// </summary>
+        public EauListState(TVEauListFrame frame, EauController controller) : base(controller, frame.Grid)
+        {
+            this.mFrame = frame;
+            this.mController = controller;
+            this.mDataSource = this;
+            this.mEauInformation = null;
+            this.mOidPlant = "";
+            this.mStringList = new VarCom10.TTntStringList();
+            this.mStringList.Add("Es ist keine Meldung ausgewählt.");
+            this.mStringList.Add("Das Datum 'von' liegt nach dem Datum 'bis'.");
+            this.mStringList.Add("Bitte geben Sie ein gültiges Datum ein.");
+            this.GetTranslator().Register(this.mStringList, "EauListMessages");
+        }
+        
+        /// <summary>
         /// Detaches this state from the frame and the grid before the string list is disposed, so
         /// neither calls back into a disposed state.
         /// </summary>
