@@ -655,13 +655,13 @@ namespace VEau
         }
         
         /// <summary>
-        /// The default period is the current calendar month, from its first day to its last.
+        /// The default period is the current calendar month, from its first day to its last. The
+        /// chosen employee is dropped with its fields, so no hidden employee narrows the next reload.
         /// </summary>
         public void ClearFilterFields()
         {
             BaseWrapper.VDate dt = null;
-            this.mFrame.PersNumberVEditPanel.Text = "";
-            this.mFrame.SurnameVEdit.Text = "";
+            this.ClearEmployee();
             dt = new BaseWrapper.VDate();
             this.mFrame.ValidFromVDateField.SetDate(dt.GetFirstDayOfMonth());
             this.mFrame.ValidUntilVDateField.SetDate(dt.GetLastDayOfMonth());

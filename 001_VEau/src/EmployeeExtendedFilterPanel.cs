@@ -25,17 +25,17 @@ namespace VEau
 
 		public EmployeeExtendedFilterPanel()
 		{
-			Add("Abteilung", mDepartment, 90, 8);
-			Add("Kostenstelle", mCostCentre, 395, 8);
-			Add("Beschäftigungsart", mEmploymentType, 90, 35);
-			Add("Beschäftigt", mActive, 395, 35);
+			Add("Abteilung", mDepartment, 110, 8);
+			Add("Kostenstelle", mCostCentre, 430, 8);
+			Add("Beschäftigungsart", mEmploymentType, 110, 35);
+			Add("Beschäftigt", mActive, 430, 35);
 			mActive.Items.AddRange(new object[] { All, "aktiv", "ausgetreten" });
 			mActive.SelectedIndex = 0;
 		}
 
 		private void Add(string caption, TVComboBox box, int x, int y)
 		{
-			TVLabel label = new TVLabel { Text = caption, AutoSize = true, Location = new Point(x == 90 ? 8 : 300, y + 4), FocusControl = box };
+			TVLabel label = new TVLabel { Text = caption, AutoSize = true, Location = new Point(x == 110 ? 8 : 340, y + 4), FocusControl = box };
 			box.DropDownStyle = ComboBoxStyle.DropDownList;
 			box.Location = new Point(x, y);
 			box.Size = new Size(170, 21);

@@ -150,7 +150,7 @@ namespace VEau
 			this.ID = "VEauForm";
 			this.MinimumSize = new System.Drawing.Size(640, 480);
 			this.Name = "TVEauForm";
-			this.Size = new System.Drawing.Size(831, 660);
+			this.Size = new System.Drawing.Size(800, 580);
 			this.Text = "E-AU-Anfragen";
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TVEauForm_FormClosed);
 			this.Load += new System.EventHandler(this.TVEauForm_Load);

@@ -16,6 +16,7 @@ namespace VEau
 		public EauDetailState mEauDetailState;
 		public EauEmploymentCBListState mEauEmploymentCBListState;
 		private EauController mEauController;
+		private ActionListProvider mMainActions;
 
 		public TVEauForm()
 		{
@@ -57,7 +58,9 @@ namespace VEau
 				return;
 			FirmaComboBox.Enabled = mEauController.IsCompanySelectable();
 			SetReload(mEauController.IsReloadable());
-			SetDetail(mEauController.IsStateEnabled(StateNavigation.NEXT_STATE));
+			// The employments tab has no detail; the requests tab's selected request is not shown from there.
+			bool employments = mEauListState.IsCurrentState() && VEauListFrame1.VPageControl1.ActivePage == VEauListFrame1.AufbauEauTabSheet;
+			SetDetail(mEauController.IsStateEnabled(StateNavigation.NEXT_STATE) && !employments);
 			SetBack(mEauController.IsStateEnabled(StateNavigation.PREVIOUS_STATE));
 			SetNext(!mEauController.IsLastItem());
 			SetPrevious(!mEauController.IsFirstItem());
@@ -81,15 +84,16 @@ namespace VEau
 			TTntAction save = NetHelpers.FindActionByName(main, "SaveAction");
 			if (save == null)
 				return;
-			ActionListProvider actionList = (ActionListProvider)save.ActionList;
-			actionList.SetAction(SaveButton, save);
-			actionList.SetAction(BackToolButton, NetHelpers.FindActionByName(main, "BackAction"));
-			actionList.SetAction(DetailToolButton, NetHelpers.FindActionByName(main, "DetailAction"));
-			actionList.SetAction(PrintButton, NetHelpers.FindActionByName(main, "PrintAction"));
-			actionList.SetAction(DeleteButton, NetHelpers.FindActionByName(main, "DeleteAction"));
-			actionList.SetAction(ReloadToolButton, NetHelpers.FindActionByName(main, "ReloadAction"));
+			mMainActions = (ActionListProvider)save.ActionList;
+			mMainActions.SetAction(SaveButton, save);
+			mMainActions.SetAction(BackToolButton, NetHelpers.FindActionByName(main, "BackAction"));
+			mMainActions.SetAction(DetailToolButton, NetHelpers.FindActionByName(main, "DetailAction"));
+			mMainActions.SetAction(PrintButton, NetHelpers.FindActionByName(main, "PrintAction"));
+			mMainActions.SetAction(DeleteButton, NetHelpers.FindActionByName(main, "DeleteAction"));
+			mMainActions.SetAction(ReloadToolButton, NetHelpers.FindActionByName(main, "ReloadAction"));
 		}
 
+		/// <summary>The states are disposed and the buttons leave the main window's actions.</summary>
 		private void TVEauForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			if (mEauDetailState != null)
@@ -99,6 +103,11 @@ namespace VEau
 			if (mEauListState != null)
 				mEauListState.Dispose();
 			mEauController = null;
+			if (mMainActions != null)
+			{
+				foreach (ToolStripItem button in new ToolStripItem[] { SaveButton, BackToolButton, DetailToolButton, PrintButton, DeleteButton, ReloadToolButton })
+					mMainActions.SetAction(button, null);
+			}
 		}
 
 		protected override void Dispose(bool disposing)

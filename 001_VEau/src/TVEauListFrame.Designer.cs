@@ -253,7 +253,7 @@ namespace VEau
 			// 
 			// PersNumberVEditPanel
 			// 
-			this.PersNumberVEditPanel.Location = new System.Drawing.Point(90, 8);
+			this.PersNumberVEditPanel.Location = new System.Drawing.Point(110, 8);
 			this.PersNumberVEditPanel.Name = "PersNumberVEditPanel";
 			this.PersNumberVEditPanel.Size = new System.Drawing.Size(90, 21);
 			this.PersNumberVEditPanel.TabIndex = 0;
@@ -262,7 +262,7 @@ namespace VEau
 			// 
 			// SurnameVEdit
 			// 
-			this.SurnameVEdit.Location = new System.Drawing.Point(185, 8);
+			this.SurnameVEdit.Location = new System.Drawing.Point(205, 8);
 			this.SurnameVEdit.Name = "SurnameVEdit";
 			this.SurnameVEdit.Size = new System.Drawing.Size(200, 21);
 			this.SurnameVEdit.TabIndex = 1;
@@ -277,7 +277,7 @@ namespace VEau
 			// 
 			// ValidFromVDateField
 			// 
-			this.ValidFromVDateField.Location = new System.Drawing.Point(90, 35);
+			this.ValidFromVDateField.Location = new System.Drawing.Point(110, 35);
 			this.ValidFromVDateField.Name = "ValidFromVDateField";
 			this.ValidFromVDateField.Size = new System.Drawing.Size(90, 21);
 			this.ValidFromVDateField.TabIndex = 2;
@@ -287,13 +287,13 @@ namespace VEau
 			// 
 			this.ValidUntilVLabel.AutoSize = true;
 			this.ValidUntilVLabel.FocusControl = this.ValidUntilVDateField;
-			this.ValidUntilVLabel.Location = new System.Drawing.Point(185, 39);
+			this.ValidUntilVLabel.Location = new System.Drawing.Point(205, 39);
 			this.ValidUntilVLabel.Name = "ValidUntilVLabel";
 			this.ValidUntilVLabel.Text = "bis";
 			// 
 			// ValidUntilVDateField
 			// 
-			this.ValidUntilVDateField.Location = new System.Drawing.Point(210, 35);
+			this.ValidUntilVDateField.Location = new System.Drawing.Point(230, 35);
 			this.ValidUntilVDateField.Name = "ValidUntilVDateField";
 			this.ValidUntilVDateField.Size = new System.Drawing.Size(90, 21);
 			this.ValidUntilVDateField.TabIndex = 3;
@@ -303,7 +303,7 @@ namespace VEau
 			// 
 			this.AdviceStateEauVLabel.AutoSize = true;
 			this.AdviceStateEauVLabel.FocusControl = this.AdviceStateEauVComboBox;
-			this.AdviceStateEauVLabel.Location = new System.Drawing.Point(320, 39);
+			this.AdviceStateEauVLabel.Location = new System.Drawing.Point(340, 39);
 			this.AdviceStateEauVLabel.Name = "AdviceStateEauVLabel";
 			this.AdviceStateEauVLabel.Text = "Meldestatus";
 			// 
@@ -318,7 +318,7 @@ namespace VEau
 			"abgelehnt",
 			"storniert",
 			"fehlerhaft"});
-			this.AdviceStateEauVComboBox.Location = new System.Drawing.Point(395, 35);
+			this.AdviceStateEauVComboBox.Location = new System.Drawing.Point(430, 35);
 			this.AdviceStateEauVComboBox.Name = "AdviceStateEauVComboBox";
 			this.AdviceStateEauVComboBox.Size = new System.Drawing.Size(170, 21);
 			this.AdviceStateEauVComboBox.TabIndex = 4;
@@ -326,7 +326,7 @@ namespace VEau
 			// OnlyWithPeriodVCheckBox
 			// 
 			this.OnlyWithPeriodVCheckBox.AutoSize = true;
-			this.OnlyWithPeriodVCheckBox.Location = new System.Drawing.Point(90, 64);
+			this.OnlyWithPeriodVCheckBox.Location = new System.Drawing.Point(110, 64);
 			this.OnlyWithPeriodVCheckBox.Name = "OnlyWithPeriodVCheckBox";
 			this.OnlyWithPeriodVCheckBox.TabIndex = 5;
 			this.OnlyWithPeriodVCheckBox.Text = "nur mit AU-Zeitraum der Krankenkasse";
@@ -334,7 +334,7 @@ namespace VEau
 			// MoreFilterVCheckBox
 			// 
 			this.MoreFilterVCheckBox.AutoSize = true;
-			this.MoreFilterVCheckBox.Location = new System.Drawing.Point(395, 64);
+			this.MoreFilterVCheckBox.Location = new System.Drawing.Point(430, 64);
 			this.MoreFilterVCheckBox.Name = "MoreFilterVCheckBox";
 			this.MoreFilterVCheckBox.TabIndex = 6;
 			this.MoreFilterVCheckBox.Text = "weitere Filter";
