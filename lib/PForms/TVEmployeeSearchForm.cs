@@ -62,11 +62,11 @@ namespace PForms
 					DialogResult = DialogResult.OK;
 			};
 
-			mOkButton = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(380, 8) };
-			Button cancelButton = new Button { Text = "Abbrechen", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(465, 8) };
-			Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
-			buttons.Controls.Add(mOkButton);
+			mOkButton = new Button { Text = "OK", DialogResult = DialogResult.OK };
+			Button cancelButton = new Button { Text = "Abbrechen", DialogResult = DialogResult.Cancel };
+			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
 			buttons.Controls.Add(cancelButton);
+			buttons.Controls.Add(mOkButton);
 			Controls.Add(mGrid);
 			Controls.Add(buttons);
 			AcceptButton = mOkButton;
