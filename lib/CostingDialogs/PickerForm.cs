@@ -43,11 +43,11 @@ namespace CostingDialogs
 					DialogResult = DialogResult.OK;
 			};
 
-			mOkButton = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(340, 8) };
-			Button cancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(425, 8) };
-			Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
-			buttons.Controls.Add(mOkButton);
+			mOkButton = new Button { Text = "OK", DialogResult = DialogResult.OK };
+			Button cancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
 			buttons.Controls.Add(cancelButton);
+			buttons.Controls.Add(mOkButton);
 			Controls.Add(mGrid);
 			Controls.Add(buttons);
 			AcceptButton = mOkButton;
