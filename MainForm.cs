@@ -73,6 +73,7 @@ namespace Enterprise
 			MdiChildActivate += (s, e) => TVDocument.ApplyActionsOfActive(this);
 
 			ModulesMenu.DropDownItems.Add("&Manual postings", null, (s, e) => OpenManualPost());
+			ModulesMenu.DropDownItems.Add("E-AU requests", null, (s, e) => new VEau.TVEauForm { MdiParent = this }.Show());
 
 			MainMenuStrip = MainMenu;
 			Controls.Add(ActionList);
