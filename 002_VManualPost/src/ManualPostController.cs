@@ -132,7 +132,7 @@ namespace VManualPost
 				: mLoopField == LoopField.ReferenceNumber ? (Control)frame.VEditRefNo : frame.VDateFieldTransaction;
 			if (frame.PostPageControl.SelectedIndex != 0)
 				frame.PostPageControl.SelectedIndex = 0;
-			field.Focus();
+			field.Select();
 		}
 
 		/// <summary>

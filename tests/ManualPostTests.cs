@@ -1,0 +1,417 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BaseDB;
+using BasicCostingWrapper;
+using VManualPost;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+	/// <summary>
+	/// Jobs 1-16 of the manual postings, run through the document as the main window's menu opens it
+	/// (user ADMIN, company C1), on a fresh copy of the data file; dialogs answered as a user would.
+	/// </summary>
+	public class ManualPostTests
+	{
+		/// <summary>The main window with the manual-posting document opened from it.</summary>
+		private sealed class Doc : IDisposable
+		{
+			public readonly MainForm Main = new MainForm();
+			public TVManualPostForm Form;
+
+			public ManualPostController Controller => (ManualPostController)Form.GetDocumentController();
+			public ManualPostSequenceListState Batches => Form.mManualPostSequenceListState;
+			public ManualPostListState Postings => Form.mManualPostListState;
+			public ManualPostDetailState Detail => Form.mManualPostDetailState;
+			public TVManualPostSequenceListFrame BatchFrame => Form.VManualPostSequenceListFrame1;
+			public TVManualPostListFrame PostingFrame => Form.VManualPostListFrame1;
+			public TVManualPostDetailFrame DetailFrame => Form.VManualPostDetailFrame1;
+
+			public void Dispose()
+			{
+				Main.Dispose();
+			}
+		}
+
+		/// <summary>Opens the document (after <paramref name="prepare"/> changed the data); the opening dialogs get <paramref name="answers"/>.</summary>
+		private static Doc Open(Action prepare, params string[] answers)
+		{
+			TestData.OpenCopy();
+			prepare?.Invoke();
+			Doc doc = new Doc();
+			doc.Main.Show();
+			Dialogs.Answer(() => { doc.Form = doc.Main.OpenManualPost(); Pump(); }, answers);
+			return doc;
+		}
+
+		/// <summary>Opens the document, resumes the open batches (Yes), opens the postings of batch <paramref name="batch"/>.</summary>
+		private static Doc OpenBatch(string batch)
+		{
+			Doc doc = Open(null, "Yes");
+			VarCom10.VStateGrid grid = doc.BatchFrame.Grid;
+			grid.SelectRow(grid.CellToDataRowIndex(Array.IndexOf(Column(grid, 1), batch)));
+			doc.Controller.NextPage();
+			return doc;
+		}
+
+		private static void Pump()
+		{
+			for (int i = 0; i < 3; i++)
+				Application.DoEvents();
+		}
+
+		/// <summary>The texts of a grid column in the shown order.</summary>
+		private static string[] Column(DataGridView grid, int col)
+		{
+			return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[col].FormattedValue)).ToArray();
+		}
+
+		private static XElement Row(string table, string oid)
+		{
+			return Store.Find(table, oid);
+		}
+
+		private static List<XElement> PostingsOf(string batch)
+		{
+			return Store.Rows("ActCostingTransaction").Where(r => (string)r.Attribute("OidBatchIndex") == batch).ToList();
+		}
+
+		/// <summary>Checks the row of the posting list showing reference number <paramref name="reference"/>, as a click would.</summary>
+		private static void Check(Doc doc, string reference)
+		{
+			DataGridView grid = doc.PostingFrame.Grid;
+			grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[3].Value == reference).Cells[0].Value = true;
+		}
+
+		[Fact]
+		public void OpeningWithOpenBatchesResumesThemOnYes()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				Assert.True(doc.Batches.IsCurrentState());
+				Assert.Equal(new[] { "1001", "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+			}
+		}
+
+		[Fact]
+		public void OpeningWithoutOpenBatchesStartsANewBatchWithItsFirstPosting()
+		{
+			Action closeAll = () =>
+			{
+				foreach (XElement batch in Store.Rows("ActCostingBatch"))
+				{
+					batch.SetAttributeValue("IsClosed", true);
+					Store.Commit(batch);
+				}
+			};
+			using (Doc doc = Open(closeAll))
+			{
+				XElement batch = Store.Rows("ActCostingBatch").Single(b => !(bool)b.Attribute("IsClosed"));
+				Assert.Equal("ADMIN", (string)batch.Attribute("CreatedBy"));
+				Assert.Equal(DateTime.Today, (DateTime)batch.Attribute("SequenceDate"));
+				Assert.Equal((string)batch.Attribute("OidBatchIndex"), doc.Batches.GetBatchIndex());
+				Assert.True(doc.Detail.IsCurrentState() && doc.Detail.IsNew());
+				Assert.Equal(DateTime.Today, doc.DetailFrame.VDateFieldTransaction.GetDate());
+			}
+		}
+
+		[Fact]
+		public void BatchFilterSelectsAndAnEditedDescriptionIsSaved()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				doc.BatchFrame.UserComboBox.SelectedIndex = 0;
+				doc.BatchFrame.BatchStateComboBox.SelectedIndex = 0;
+				doc.BatchFrame.DescriptionEdit.Text = "march";
+				doc.Controller.Reload();
+				Assert.Equal(new[] { "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+				doc.BatchFrame.FromInputComboBox.SelectedIndex = 1;
+				doc.Controller.Reload();
+				Assert.Equal(new[] { "1006" }, Column(doc.BatchFrame.Grid, 1));
+
+				doc.BatchFrame.Grid.Rows[0].Cells[7].Value = "Entry March, checked";
+				doc.Controller.Save();
+				Assert.Equal("Entry March, checked", (string)Row("ActCostingBatch", "C1-B1006").Attribute("Description"));
+			}
+		}
+
+		[Fact]
+		public void ClosingBatchesLeavesTheUnfinishedOneOpen()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				doc.BatchFrame.SelectAllAction.DoExecute();
+				List<string> said = Dialogs.Answer(() => doc.BatchFrame.CloseAction.DoExecute(), "Yes", "OK", "OK");
+				Assert.Equal("Number of batches: 2", said[2]);
+				Assert.True((bool)Row("ActCostingBatch", "C1-B1001").Attribute("IsClosed"));
+				Assert.True((bool)Row("ActCostingBatch", "C1-B1005").Attribute("IsClosed"));
+				Assert.False((bool)Row("ActCostingBatch", "C1-B1006").Attribute("IsClosed"));
+				Assert.Equal(new[] { "1006" }, Column(doc.BatchFrame.Grid, 1));
+			}
+		}
+
+		[Fact]
+		public void ReopeningBatchesOpensTheCheckedOnes()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				doc.BatchFrame.BatchStateComboBox.SelectedIndex = 1;
+				doc.Controller.Reload();
+				Assert.Equal(new[] { "1002" }, Column(doc.BatchFrame.Grid, 1));
+				Dialogs.Answer(() => doc.BatchFrame.OpenAction.DoExecute(), "Yes", "OK");
+				Assert.False((bool)Row("ActCostingBatch", "C1-B1002").Attribute("IsClosed"));
+			}
+		}
+
+		[Fact]
+		public void DeletingABatchDeletesItsPostings()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				Dialogs.Answer(() => doc.Main.DeleteAction.DoExecute(), "Yes", "OK");
+				Assert.Null(Row("ActCostingBatch", "C1-B1001"));
+				Assert.Empty(PostingsOf("1001"));
+				Assert.Equal(new[] { "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+			}
+		}
+
+		[Fact]
+		public void NewBatchGoesToItsFirstPostingAndIsDroppedWhenLeftEmpty()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				int batches = Store.Rows("ActCostingBatch").Count();
+				doc.Main.NewAction.DoExecute();
+				Assert.True(doc.Detail.IsCurrentState() && doc.Detail.IsNew());
+				Assert.Equal(batches + 1, Store.Rows("ActCostingBatch").Count());
+				string index = doc.Batches.GetBatchIndex();
+				Assert.Equal(index, doc.PostingFrame.BatchNumberEdit.Text);
+
+				doc.Main.BackAction.DoExecute();
+				doc.Main.BackAction.DoExecute();
+				Assert.True(doc.Batches.IsCurrentState());
+				Assert.DoesNotContain(Store.Rows("ActCostingBatch"), b => (string)b.Attribute("OidBatchIndex") == index);
+			}
+		}
+
+		[Fact]
+		public void PostingListShowsTheBatchAndTheSearchRefusesAReversedRange()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				Assert.True(doc.Postings.IsCurrentState());
+				Assert.Equal(new[] { "R-100", "R-101" }, Column(doc.PostingFrame.Grid, 3));
+
+				doc.Form.SearchAction.DoExecute();
+				Assert.True(doc.Postings.mSearchMode);
+				doc.PostingFrame.UserComboBox.SelectedIndex = 0;
+				doc.PostingFrame.CCFromVEditPanel.Text = "300";
+				doc.PostingFrame.CCToVEditPanel.Text = "200";
+				List<string> said = Dialogs.Answer(() => doc.Controller.Reload(), "OK");
+				Assert.Equal("Cost centre to must not be lower than cost centre from!", said.Single());
+				Assert.False(doc.Postings.IsValid());
+
+				doc.PostingFrame.CCToVEditPanel.Text = "300";
+				doc.Controller.Reload();
+				Assert.Equal(new[] { "310" }, Column(doc.PostingFrame.Grid, 4));
+			}
+		}
+
+		[Fact]
+		public void PostingAllFinishesTheCheckedPostings()
+		{
+			using (Doc doc = OpenBatch("1006"))
+			{
+				Assert.True((bool)Row("ActCostingTransaction", "C1-T7").Attribute("IsUnfinished"));
+				List<string> said = Dialogs.Answer(() => doc.PostingFrame.SavePostAllAction.DoExecute(), "Yes", "OK");
+				Assert.Equal("Number of postings: 1", said[1]);
+				Assert.False((bool)Row("ActCostingTransaction", "C1-T7").Attribute("IsUnfinished"));
+			}
+		}
+
+		[Fact]
+		public void DeletingDeletesTheCheckedPostings()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				doc.PostingFrame.SelectAllAction.DoExecute();
+				Dialogs.Answer(() => doc.PostingFrame.DeleteAction.DoExecute(), "Yes", "OK");
+				Assert.Empty(PostingsOf("1001"));
+			}
+		}
+
+		/// <summary>
+		/// Copies as the user does: in the copy dialog types the date and reference number of the
+		/// copies and presses OK, then presses OK on the count message; returns the message. (Dialogs
+		/// only presses buttons; here one timer answers both dialogs, in order.)
+		/// </summary>
+		private static string CopyTo(Doc doc, DateTime date)
+		{
+			HashSet<Form> seen = new HashSet<Form>();
+			string message = null;
+			using (Timer timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+					if (dialog == null || !seen.Add(dialog))
+						return;
+					TSelectYearAndAreaDlg copy = dialog as TSelectYearAndAreaDlg;
+					if (copy != null)
+					{
+						copy.TransactionDateField.Text = date.ToString("d");
+						copy.ReferenceDateField.Text = date.ToString("d");
+						copy.RefNoEdit.Text = "R-900";
+						copy.OkButton.PerformClick();
+						return;
+					}
+					message = (string)dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dialog);
+					dialog.Controls.OfType<Button>().First(x => x.Text.Replace("&", "") == "OK").PerformClick();
+				};
+				timer.Start();
+				doc.PostingFrame.CopyAction.DoExecute();
+			}
+			return message;
+		}
+
+		[Fact]
+		public void CopyingPutsTheCheckedPostingsIntoAnotherYear()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				Assert.Equal("Number of postings: 1", CopyTo(doc, new DateTime(2027, 3, 15)));
+				XElement copy = PostingsOf("1001").Single(r => (string)r.Attribute("ReferenceNumber") == "R-900");
+				Assert.Equal("C1-Y2027", (string)copy.Attribute("OidCostingYear"));
+				Assert.Equal(new DateTime(2027, 3, 15), (DateTime)copy.Attribute("TransactionDate"));
+				Assert.Equal("Raw material wood", (string)copy.Attribute("Description"));
+				Assert.Equal(3, Column(doc.PostingFrame.Grid, 3).Length);
+			}
+		}
+
+		[Fact]
+		public void LoadActionReadsThePostingAgain()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				XElement t1 = Row("ActCostingTransaction", "C1-T1");
+				t1.SetAttributeValue("Description", "Changed elsewhere");
+				Store.Commit(t1);
+				doc.PostingFrame.LoadAction.DoExecute();
+				Assert.Equal("Changed elsewhere", Column(doc.PostingFrame.Grid, 14)[0]);
+			}
+		}
+
+		/// <summary>Types the split lines (cost type, cost centre, percent) into the split grid, as the user does.</summary>
+		private static void TypeSplit(Doc doc, params string[][] lines)
+		{
+			DataGridView grid = doc.DetailFrame.CostingSplitPanel1.Controls.OfType<DataGridView>().Single();
+			for (int row = 0; row < lines.Length; row++)
+			{
+				grid.Rows[row].Cells[0].Value = lines[row][0];
+				grid.Rows[row].Cells[1].Value = lines[row][1];
+				grid.Rows[row].Cells[3].Value = lines[row][2];
+			}
+		}
+
+		[Fact]
+		public void NewPostingWithAPercentSplitIsSavedAfterItsPlausibilityCheck()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				doc.Main.NewAction.DoExecute();
+				TVManualPostDetailFrame frame = doc.DetailFrame;
+				Assert.Equal("R-101", frame.VEditRefNo.Text);
+				Assert.Equal("USD", frame.VComboBoxCurrencies.Text);
+				frame.VEditRefNo.Text = "";
+				frame.VEditSeqNo.Text = "";
+				List<string> said = Dialogs.Answer(() => doc.Main.SaveAction.DoExecute(), "OK");
+				Assert.StartsWith("Document Numer or Sequence Number", said.Single());
+				Assert.Equal(2, PostingsOf("1001").Count);
+
+				frame.VEditRefNo.Text = "R-110";
+				frame.VNumberFieldAmount.Text = "500";
+				TypeSplit(doc, new[] { "400010", "200", "60" }, new[] { "430010", "300", "40" });
+				doc.Main.SaveAction.DoExecute();
+
+				XElement saved = PostingsOf("1001").Single(r => (string)r.Attribute("ReferenceNumber") == "R-110");
+				Assert.Equal(500m, (decimal)saved.Attribute("Amount"));
+				Assert.Equal("CUR-USD", (string)saved.Attribute("OidCurrency"));
+				Assert.Equal(new[] { "C1-CT-400010 C1-CC-200 60 300", "C1-CT-430010 C1-CC-300 40 200" },
+					saved.Element("ActCosting").Elements("Line").Select(l => (string)l.Attribute("OidCostType") + " " + (string)l.Attribute("OidCostCentre")
+						+ " " + ((decimal)l.Attribute("Percent")).ToString("0.##") + " " + ((decimal)l.Attribute("Amount")).ToString("0.##")).ToArray());
+				doc.Main.BackAction.DoExecute();
+				Assert.Contains("R-110", Column(doc.PostingFrame.Grid, 3));
+			}
+		}
+
+		[Fact]
+		public void InputLoopStartsTheNextPostingInTheChosenField()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				doc.Main.NewAction.DoExecute();
+				doc.Form.KOREInvoiceLoopReferenceNumberAction.DoExecute();
+				doc.DetailFrame.VEditRefNo.Text = "R-120";
+				doc.Main.SaveAction.DoExecute();
+				Assert.Equal(3, PostingsOf("1001").Count);
+				Assert.True(doc.Detail.IsNew());
+				Assert.Equal("R-120", doc.DetailFrame.VEditRefNo.Text);
+				Assert.Same(doc.DetailFrame.VEditRefNo, doc.DetailFrame.PostTntTabSheet.Controls.Cast<Control>().Single(c => c.ContainsFocus || c == doc.Form.ActiveControl || c == doc.DetailFrame.ActiveControl));
+			}
+		}
+
+		[Fact]
+		public void DetailMovesThroughTheListAndThePlusKeySaves()
+		{
+			using (Doc doc = OpenBatch("1001"))
+			{
+				doc.Main.DetailAction.DoExecute();
+				Assert.Equal("R-100", doc.DetailFrame.VEditRefNo.Text);
+				doc.Main.NextAction.DoExecute();
+				Assert.Equal("R-101", doc.DetailFrame.VEditRefNo.Text);
+				Assert.False(doc.Main.NextAction.Enabled);
+				doc.Main.FirstAction.DoExecute();
+				Assert.Equal("R-100", doc.DetailFrame.VEditRefNo.Text);
+
+				doc.DetailFrame.DescriptionVEdit.Text = "Oak";
+				doc.Form.HandleKeyDown(doc.Form, new KeyEventArgs(Keys.Add));
+				Assert.Equal("Oak", (string)Row("ActCostingTransaction", "C1-T1").Attribute("Description"));
+			}
+		}
+
+		[Fact]
+		public void ClosingTheDocumentClosesTheOpenBatchesOnYes()
+		{
+			using (Doc doc = Open(null, "Yes"))
+			{
+				Dialogs.Answer(() => doc.Form.Close(), "Yes");
+				Assert.True(doc.Form.IsDisposed || !doc.Form.Visible);
+				Assert.True((bool)Row("ActCostingBatch", "C1-B1001").Attribute("IsClosed"));
+				Assert.False((bool)Row("ActCostingBatch", "C1-B1006").Attribute("IsClosed"));
+				Assert.False((bool)Row("ActCostingBatch", "C1-B1003").Attribute("IsClosed"));
+			}
+		}
+
+		[Fact]
+		public void RemoteCommandOpensThePosting()
+		{
+			TestData.OpenCopy();
+			using (Doc doc = new Doc())
+			{
+				doc.Main.Show();
+				Dialogs.Answer(() =>
+				{
+					doc.Form = doc.Main.OpenManualPost();
+					doc.Form.DoCommand(new object[] { "1001", "200", "CoordinatedActProduction", "C1-T2" });
+					Pump();
+				});
+				Assert.True(doc.Detail.IsCurrentState());
+				Assert.Equal("R-101", doc.DetailFrame.VEditRefNo.Text);
+				Assert.False(doc.Controller.mIsRemoteControl);
+			}
+		}
+	}
+}
