@@ -87,12 +87,17 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
-		public void OpeningWithOpenBatchesResumesThemOnYes()
+		public void OpeningWithOpenBatchesResumesThemOnYesOrListsThemAsTheSetupSays()
 		{
 			using (Doc doc = Open(null, "Yes"))
 			{
 				Assert.True(doc.Batches.IsCurrentState());
 				Assert.Equal(new[] { "1001", "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+
+				// C2's setup books without the dialog: its open batch is listed without asking.
+				Dialogs.Answer(() => { doc.Form.FirmaComboBox.SelectedIndex = 1; Pump(); });
+				Assert.True(doc.Batches.IsCurrentState() && doc.Controller.mSearchMode);
+				Assert.Equal(new[] { "2001" }, Column(doc.BatchFrame.Grid, 1));
 			}
 		}
 
@@ -359,7 +364,7 @@ namespace Enterprise.Tests
 				Assert.Equal(3, PostingsOf("1001").Count);
 				Assert.True(doc.Detail.IsNew());
 				Assert.Equal("R-120", doc.DetailFrame.VEditRefNo.Text);
-				Assert.Same(doc.DetailFrame.VEditRefNo, doc.DetailFrame.PostTntTabSheet.Controls.Cast<Control>().Single(c => c.ContainsFocus || c == doc.Form.ActiveControl || c == doc.DetailFrame.ActiveControl));
+				Assert.Same(doc.DetailFrame.VEditRefNo, doc.DetailFrame.ActiveControl);
 			}
 		}
 
