@@ -218,6 +218,8 @@ namespace Nomledger
 		public void SetManualPostInfoLabel(TVLabel label)
 		{
 			mInfoLabel = label;
+			// The label is laid out empty (no width): it grows with the text it is given.
+			mInfoLabel.AutoSize = true;
 			UpdateInfo();
 		}
 
