@@ -80,6 +80,21 @@ namespace Enterprise
 			Controls.Add(MainMenu);
 		}
 
+		/// <summary>While the window is activated (WM_ACTIVATE), the framework's frames know it (GuiHelper.Reactivating).</summary>
+		protected override void WndProc(ref Message m)
+		{
+			bool reactivating = GuiHelper.Reactivating;
+			GuiHelper.Reactivating = reactivating || m.Msg == 0x0006;
+			try
+			{
+				base.WndProc(ref m);
+			}
+			finally
+			{
+				GuiHelper.Reactivating = reactivating;
+			}
+		}
+
 		/// <summary>Runs an action on the controller of the active document (none: nothing happens).</summary>
 		private void OnDocument(Action<VDocumentController> action)
 		{

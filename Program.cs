@@ -15,6 +15,8 @@ namespace Enterprise
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
+			// An error that reaches the message loop is shown as the states show theirs; the program goes on.
+			Application.ThreadException += (s, e) => VarCom10.TVMessageDialog.MessageDlg(e.Exception.Message, MessageBoxIcon.Error, MessageBoxButtons.OK, 0);
 			MainForm main = new MainForm();
 			if (args.Length == 5 && args[0] == "manualpost")
 				main.Shown += (s, e) => main.OpenManualPost().DoCommand(new object[] { args[1], args[2], args[3], args[4] });

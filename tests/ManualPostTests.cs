@@ -86,12 +86,25 @@ namespace Enterprise.Tests
 			grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[3].Value == reference).Cells[0].Value = true;
 		}
 
+		/// <summary>The main window is activated again, as the window manager does when a message box has closed.</summary>
+		private static void ActivateAgain(MainForm main)
+		{
+			object[] message = { Message.Create(main.Handle, 0x0006, (IntPtr)1, IntPtr.Zero) };
+			typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, message);
+		}
+
 		[Fact]
 		public void OpeningWithOpenBatchesResumesThemOnYesOrListsThemAsTheSetupSays()
 		{
 			using (Doc doc = Open(null, "Yes"))
 			{
 				Assert.True(doc.Batches.IsCurrentState());
+				Assert.Equal(new[] { "1001", "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+
+				// Mono's activation hands the focus back to the document with a Leave of its frame: no leaving, the load goes on.
+				doc.BatchFrame.Grid.Focus();
+				doc.Main.BeginInvoke((Action)(() => ActivateAgain(doc.Main)));
+				doc.Controller.Reload();
 				Assert.Equal(new[] { "1001", "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
 
 				// C2's setup books without the dialog: its open batch is listed without asking.

@@ -68,6 +68,12 @@ namespace VarCom10
 	/// <summary>Helpers for windows.</summary>
 	public static class GuiHelper
 	{
+		/// <summary>
+		/// True while the main window is activated again (after a dialog closed): Mono then hands the
+		/// focus back to the active document and raises Leave in its focused controls, though the focus stays.
+		/// </summary>
+		public static bool Reactivating { get; set; }
+
 		/// <summary>The translation run of a window: every translator in it starts (one language: the texts stay).</summary>
 		public static void TranslateComponent(Control c)
 		{

@@ -91,5 +91,12 @@ namespace VarCom10
 		public ImageListUserControl() : base()
 		{
 		}
+
+		/// <summary>A Leave while the main window is activated again is none: the focus stays here.</summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			if (!GuiHelper.Reactivating)
+				base.OnLeave(e);
+		}
 	}
 }
