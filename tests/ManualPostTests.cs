@@ -111,6 +111,13 @@ namespace Enterprise.Tests
 				Dialogs.Answer(() => { doc.Form.FirmaComboBox.SelectedIndex = 1; Pump(); });
 				Assert.True(doc.Batches.IsCurrentState() && doc.Controller.mSearchMode);
 				Assert.Equal(new[] { "2001" }, Column(doc.BatchFrame.Grid, 1));
+
+				// Back to C1: the batch list shows C1's batches; then No makes a new batch, its posting asks nothing more.
+				Dialogs.Answer(() => { doc.Form.FirmaComboBox.SelectedIndex = 0; Pump(); }, "Yes");
+				Assert.Equal(new[] { "1001", "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+				Dialogs.Answer(() => { doc.Form.FirmaComboBox.SelectedIndex = 1; Pump(); });
+				Dialogs.Answer(() => { doc.Form.FirmaComboBox.SelectedIndex = 0; Pump(); }, "No");
+				Assert.True(doc.Detail.IsCurrentState() && doc.Detail.IsNew() && !doc.Detail.IsChanged());
 			}
 		}
 
@@ -283,6 +290,7 @@ namespace Enterprise.Tests
 						copy.TransactionDateField.Text = date.ToString("d");
 						copy.ReferenceDateField.Text = date.ToString("d");
 						copy.RefNoEdit.Text = "R-900";
+						copy.VComboBoxAreas.SelectedIndex = 1;
 						copy.OkButton.PerformClick();
 						return;
 					}
@@ -303,6 +311,7 @@ namespace Enterprise.Tests
 				Assert.Equal("Number of postings: 1", CopyTo(doc, new DateTime(2027, 3, 15)));
 				XElement copy = PostingsOf("1001").Single(r => (string)r.Attribute("ReferenceNumber") == "R-900");
 				Assert.Equal("C1-Y2027", (string)copy.Attribute("OidCostingYear"));
+				Assert.Equal("C1-PV27-1", (string)copy.Attribute("OidPlanVariant"));
 				Assert.Equal(new DateTime(2027, 3, 15), (DateTime)copy.Attribute("TransactionDate"));
 				Assert.Equal("Raw material wood", (string)copy.Attribute("Description"));
 				Assert.Equal(3, Column(doc.PostingFrame.Grid, 3).Length);
@@ -397,6 +406,15 @@ namespace Enterprise.Tests
 				doc.DetailFrame.DescriptionVEdit.Text = "Oak";
 				doc.Form.HandleKeyDown(doc.Form, new KeyEventArgs(Keys.Add));
 				Assert.Equal("Oak", (string)Row("ActCostingTransaction", "C1-T1").Attribute("Description"));
+
+				// Leaving asks; Yes saves with the posting's checks: refused, the posting stays shown and unsaved.
+				doc.DetailFrame.VEditRefNo.Text = "";
+				doc.DetailFrame.VEditSeqNo.Text = "";
+				List<string> said = Dialogs.Answer(() => doc.Main.BackAction.DoExecute(), "Yes", "OK");
+				Assert.StartsWith("Document Numer", said[1]);
+				Assert.True(doc.Detail.IsCurrentState());
+				Assert.Equal("R-100", (string)Row("ActCostingTransaction", "C1-T1").Attribute("ReferenceNumber"));
+				Dialogs.Answer(() => doc.Main.BackAction.DoExecute(), "No");
 			}
 		}
 
@@ -423,12 +441,17 @@ namespace Enterprise.Tests
 				Dialogs.Answer(() =>
 				{
 					doc.Form = doc.Main.OpenManualPost();
-					doc.Form.DoCommand(new object[] { "1001", "200", "CoordinatedActProduction", "C1-T2" });
+					doc.Form.DoCommand(new object[] { "1005", "200", "CoordinatedActProduction", "C1-T6" });
 					Pump();
 				});
 				Assert.True(doc.Detail.IsCurrentState());
-				Assert.Equal("R-101", doc.DetailFrame.VEditRefNo.Text);
+				Assert.Equal("R-300", doc.DetailFrame.VEditRefNo.Text);
 				Assert.False(doc.Controller.mIsRemoteControl);
+
+				doc.DetailFrame.VEditRefNo.Text = "R-301";
+				doc.Main.SaveAction.DoExecute();
+				Assert.Equal("R-301", (string)Row("ActCostingTransaction", "C1-T6").Attribute("ReferenceNumber"));
+				Assert.Equal("C1-Y2026", (string)Row("ActCostingTransaction", "C1-T6").Attribute("OidCostingYear"));
 			}
 		}
 	}

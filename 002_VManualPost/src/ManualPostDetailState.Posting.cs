@@ -137,7 +137,7 @@ namespace VManualPost
 
 			if (mFrame.YearComboBox.SelectedIndex >= 0)
 			{
-				BasicCostingWrapper.CostingYear year = GetCostingYearForTransaction(mFrame.YearComboBox.Enabled);
+				BasicCostingWrapper.CostingYear year = GetCostingYearForTransaction(mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN);
 				if (year != null)
 					mBo.OidCostingYear = year.ObjectID;
 			}
@@ -246,7 +246,7 @@ namespace VManualPost
 		}
 
 		/// <summary>
-		/// The years the posting may go to, in the year combo: while it can change (open), the years
+		/// The years the posting may go to, in the year combo: while the posting is open (its combo enabled), the years
 		/// for its date (mSelectionYears), else the open years (mFromYears). Selected: the given year,
 		/// else the date's year, else the first.
 		/// </summary>
@@ -256,7 +256,7 @@ namespace VManualPost
 			mYearForDate = BasicCostingWrapper.CostingYear.GetCostingYearForDate(company, date);
 			string oidForDate = mYearForDate == null ? null : mYearForDate.ObjectID;
 			int index;
-			if (mFrame.YearComboBox.Enabled)
+			if (mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN)
 			{
 				if (mSelectionYears != null)
 					mSelectionYears.Dispose();

@@ -791,6 +791,8 @@ namespace VManualPost
             pYear = null;
             pYear = CostingYear.GetCostingYearForDate(this.mCompany, (DateTime)tempDate.ToDateTime());
             this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(pYear);
+            if (this.VComboBoxYears.SelectedIndex >= 0)
+                this.VComboBoxYearsChange(Sender, e);
             if (!CostingYear.IsValidDate(this.mCompany, (DateTime)tempDate.ToDateTime()))
             {
                 TVMessageDialog.MessageDlg(this.mMessageList.Strings[0], System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxButtons.OK, 0);

@@ -306,8 +306,8 @@ namespace VarCom10
 
 		/// <summary>
 		/// Selects company <paramref name="index"/>: the current record is left (ask to save) and every
-		/// state must agree (CanCompanySelectionChange); then the states and the document are told.
-		/// False: the company stays.
+		/// state must agree (CanCompanySelectionChange); then the states are told (in update: what they fill is
+		/// no change of a record) and the document. False: the company stays.
 		/// </summary>
 		private bool ChangeCompany(int index)
 		{
@@ -321,8 +321,11 @@ namespace VarCom10
 			mCompanyIndex = index;
 			try
 			{
-				foreach (VState state in mStates)
-					state.CompanySelectionChanged(index);
+				using (new Guard(this))
+				{
+					foreach (VState state in mStates)
+						state.CompanySelectionChanged(index);
+				}
 				AnnounceCompany();
 			}
 			catch (VException e)

@@ -98,6 +98,13 @@ namespace VarCom10
 		{
 		}
 
+		/// <summary>A new company: the current list loads that company's records (another list loads when it is entered).</summary>
+		public override void CompanySelectionChanged(int index)
+		{
+			if (IsCurrentState())
+				Reload();
+		}
+
 		/// <summary>Row <paramref name="row"/> becomes the selected record; a changed record is left first (ask to save).</summary>
 		public void GridSetSelected(int row)
 		{

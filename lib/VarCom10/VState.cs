@@ -259,7 +259,8 @@ namespace VarCom10
 
 		/// <summary>
 		/// Before the record is left: a changed record is saved after asking (Yes saves, No discards,
-		/// Cancel stays); without asking (SetAskSave(false)) it is saved. False: stay on the record.
+		/// Cancel stays); without asking (SetAskSave(false)) it is saved. Saving is the state's Save,
+		/// with its checks: a record still changed afterwards (a check refused) is not left. False: stay on the record.
 		/// </summary>
 		internal bool ConfirmLeave()
 		{
@@ -277,8 +278,8 @@ namespace VarCom10
 			}
 			try
 			{
-				DoSave();
-				return true;
+				Save();
+				return !mChanged;
 			}
 			catch (VException e)
 			{
