@@ -101,7 +101,7 @@ namespace VManualPost
 			mSplitState.SetDisplay();
 			mSplitState.SetChanged(false);
 
-			mFrame.YearComboBox.Enabled = mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN;
+			mFrame.YearComboBox.Enabled = YearFollowsDate();
 			FillYears(mBo.TransactionDate, mBo.OidCostingYear);
 
 			int area = mAreaTypes.Strings.IndexOf(AreaText(mBo.CostingAreaTypeEnumObject));
@@ -137,7 +137,7 @@ namespace VManualPost
 
 			if (mFrame.YearComboBox.SelectedIndex >= 0)
 			{
-				BasicCostingWrapper.CostingYear year = GetCostingYearForTransaction(mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN);
+				BasicCostingWrapper.CostingYear year = GetCostingYearForTransaction(YearFollowsDate());
 				if (year != null)
 					mBo.OidCostingYear = year.ObjectID;
 			}
@@ -246,7 +246,7 @@ namespace VManualPost
 		}
 
 		/// <summary>
-		/// The years the posting may go to, in the year combo: while the posting is open (its combo enabled), the years
+		/// The years the posting may go to, in the year combo: while it can change (YearFollowsDate), the years
 		/// for its date (mSelectionYears), else the open years (mFromYears). Selected: the given year,
 		/// else the date's year, else the first.
 		/// </summary>
@@ -256,7 +256,7 @@ namespace VManualPost
 			mYearForDate = BasicCostingWrapper.CostingYear.GetCostingYearForDate(company, date);
 			string oidForDate = mYearForDate == null ? null : mYearForDate.ObjectID;
 			int index;
-			if (mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN)
+			if (YearFollowsDate())
 			{
 				if (mSelectionYears != null)
 					mSelectionYears.Dispose();
@@ -274,6 +274,12 @@ namespace VManualPost
 				index = YearIndex(i => mFromYears.GetObject(ref i), mFromYears.Count, oidYear ?? oidForDate);
 			}
 			mFrame.YearComboBox.SelectedIndex = index;
+		}
+
+		/// <summary>An open posting's year may change and follows its date; the year combo, its list and the read-back all go by this.</summary>
+		private bool YearFollowsDate()
+		{
+			return mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN;
 		}
 
 		private static int YearIndex(Func<int, BasicCostingWrapper.CostingYear> year, int count, string oid)
