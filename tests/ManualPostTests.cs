@@ -140,6 +140,16 @@ namespace Enterprise.Tests
 				Assert.Equal((string)batch.Attribute("OidBatchIndex"), doc.Batches.GetBatchIndex());
 				Assert.True(doc.Detail.IsCurrentState() && doc.Detail.IsNew());
 				Assert.Equal(DateTime.Today, doc.DetailFrame.VDateFieldTransaction.GetDate());
+				// The focus leaves the untouched date field: the posting is not changed.
+				doc.DetailFrame.VDateFieldTransaction.Focus();
+				doc.DetailFrame.VEditRefNo.Focus();
+				Pump();
+				Assert.False(doc.Detail.IsChanged());
+				// A date out of the costing years is told once: the main window's activation after the message leaves nothing.
+				doc.DetailFrame.VDateFieldTransaction.Focus();
+				doc.DetailFrame.VDateFieldTransaction.SetDate(new DateTime(2035, 1, 1));
+				List<string> said = Dialogs.Answer(() => { doc.DetailFrame.VEditRefNo.Focus(); ActivateAgain(doc.Main); Pump(); }, "OK");
+				Assert.StartsWith("Date not in validity period", said.Single());
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace VManualPost
 		/// <summary>Shows mBo in the frame: dates, numbers, note, currency and rate, percent mode and amount, the split, year, area, plan variant.</summary>
 		public void FillDataNormal()
 		{
-			mTransactionDate = mBo.TransactionDate;
+			mTransactionDate = mBo.TransactionDate.Date; // as the field shows it: leaving the untouched field is no change
 			SetDateField(mFrame.VDateFieldTransaction, mBo.TransactionDate);
 			SetDateField(mFrame.VDateFieldDoc, mBo.DocumentDate);
 			mFrame.VEditRefNo.Text = mBo.ReferenceNumber;

@@ -57,6 +57,13 @@ namespace VarCom10
 			base.OnTextChanged(e);
 		}
 
+		/// <summary>A Leave while the main window is activated again is none: the focus stays here.</summary>
+		protected override void OnLeave(System.EventArgs e)
+		{
+			if (!GuiHelper.Reactivating)
+				base.OnLeave(e);
+		}
+
 		private void ShowRequired()
 		{
 			bool show = mRequired && string.IsNullOrEmpty(Text);
