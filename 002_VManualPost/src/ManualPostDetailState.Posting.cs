@@ -77,7 +77,7 @@ namespace VManualPost
 			SeqNoChanged();
 			mFrame.DescriptionVEdit.Text = mBo.Description;
 
-			int currency = CurrencyIndex(mBo.OidCurrency);
+			int currency = mCurrencies.IndexOfObject(mBo.OidCurrency);
 			mFrame.VComboBoxCurrencies.SelectedIndex = currency;
 			mFrame.RateNumberField.SetDecimal(mBo.Rate == 0m ? 1m : mBo.Rate);
 			mFrame.RateNumberField.Enabled = currency >= 0 && !IsBaseCurrency();
@@ -237,7 +237,7 @@ namespace VManualPost
 		/// <summary>Selects the base currency with rate 1 (the rate cannot be edited for it).</summary>
 		public void InitCurrency()
 		{
-			int index = CurrencyIndex(BaseCurrency.ObjectID);
+			int index = mCurrencies.IndexOfObject(BaseCurrency.ObjectID);
 			mFrame.VComboBoxCurrencies.SelectedIndex = index;
 			mFrame.RateNumberField.SetDecimal(1m);
 			mFrame.RateNumberField.Enabled = false;
@@ -262,16 +262,16 @@ namespace VManualPost
 					mSelectionYears.Dispose();
 				mSelectionYears = new CostingStringLists.MAPostCostingYearStringList(company, date);
 				mFrame.YearComboBox.VItems = mSelectionYears;
-				index = YearIndex(i => mSelectionYears.GetObject(ref i), mSelectionYears.Count, oidYear);
+				index = mSelectionYears.IndexOfObject(oidYear);
 				if (index < 0)
-					index = YearIndex(i => mSelectionYears.GetObject(ref i), mSelectionYears.Count, oidForDate);
+					index = mSelectionYears.IndexOfObject(oidForDate);
 				if (index < 0 && mSelectionYears.Count > 0)
 					index = 0;
 			}
 			else
 			{
 				mFrame.YearComboBox.VItems = mFromYears;
-				index = YearIndex(i => mFromYears.GetObject(ref i), mFromYears.Count, oidYear ?? oidForDate);
+				index = mFromYears.IndexOfObject(oidYear ?? oidForDate);
 			}
 			mFrame.YearComboBox.SelectedIndex = index;
 		}
@@ -282,37 +282,10 @@ namespace VManualPost
 			return mBo.ActCostingStateEnumObject == ActCostingStateEnum.OPEN;
 		}
 
-		private static int YearIndex(Func<int, BasicCostingWrapper.CostingYear> year, int count, string oid)
-		{
-			for (int i = 0; !string.IsNullOrEmpty(oid) && i < count; i++)
-			{
-				BasicCostingWrapper.CostingYear y = year(i);
-				if (y != null && y.ObjectID == oid)
-					return i;
-			}
-			return -1;
-		}
-
-		private int CurrencyIndex(string oid)
-		{
-			for (int i = 0; i < mCurrencies.Count; i++)
-			{
-				int index = i;
-				if (mCurrencies.GetObject(ref index).ObjectID == oid)
-					return i;
-			}
-			return -1;
-		}
-
 		private int PlanVariantIndex(string oid)
 		{
-			for (int i = 0; !string.IsNullOrEmpty(oid) && i < mPlanVariants.Count; i++)
-			{
-				int index = i;
-				if (mPlanVariants.GetObject(ref index).ObjectID == oid)
-					return i;
-			}
-			return mPlanVariants.Count > 0 ? 0 : -1;
+			int index = mPlanVariants.IndexOfObject(oid);
+			return index >= 0 || mPlanVariants.Count == 0 ? index : 0;
 		}
 
 		/// <summary>The text of the area in mAreaTypes (the area combo may lack some of its entries).</summary>

@@ -181,13 +181,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                 mCurrencyObjects = new CostingCurrencyStringList(company, false, false);
                 mCurrencyCompany = company;
             }
-            for (int i = 0; i < mCurrencyObjects.Count; i++)
-            {
-                int index = i;
-                if (mCurrencyObjects.GetObject(ref index).ObjectID == oid)
-                    return mCurrencyObjects.Strings[i];
-            }
-            return "";
+            int index = mCurrencyObjects.IndexOfObject(oid);
+            return index < 0 ? "" : mCurrencyObjects.Strings[index];
         }
 
         /** Die Codes der Kostenarten der Aufteilung (jede einmal). */
@@ -213,13 +208,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         /** Der Text der Planvariante. */
         private string PlanVariantText(string oid)
         {
-            for (int i = 0; !String.IsNullOrEmpty(oid) && i < mPlanVariants.Count; i++)
-            {
-                int index = i;
-                if (mPlanVariants.GetObject(ref index).ObjectID == oid)
-                    return mPlanVariants.Strings[i];
-            }
-            return "";
+            int index = mPlanVariants.IndexOfObject(oid);
+            return index < 0 ? "" : mPlanVariants.Strings[index];
         }
 
         /**

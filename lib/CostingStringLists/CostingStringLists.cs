@@ -27,6 +27,12 @@ namespace CostingStringLists
 			index = Math.Max(0, Math.Min(index, objects.Count - 1));
 			return objects[index];
 		}
+
+		/// <summary>The index of the entry whose object has the ObjectID; -1 for none (or no ObjectID).</summary>
+		public static int IndexOf<T>(List<T> objects, Func<T, string> objectId, string oid) where T : class
+		{
+			return string.IsNullOrEmpty(oid) ? -1 : objects.FindIndex(o => o != null && objectId(o) == oid);
+		}
 	}
 
 	/// <summary>The currencies for costing (codes), optionally after an empty entry and with the company's base currency first.</summary>
@@ -52,6 +58,12 @@ namespace CostingStringLists
 				Add(currency.Code);
 				mObjects.Add(currency);
 			}
+		}
+
+		/// <summary>The index of the entry whose object has the ObjectID; -1 for none.</summary>
+		public int IndexOfObject(string oid)
+		{
+			return Entries.IndexOf(mObjects, o => o.ObjectID, oid);
 		}
 
 		public VCurrency GetObject(ref int index)
@@ -86,8 +98,14 @@ namespace CostingStringLists
 		/// <summary>The index of the year; for no year (or one not listed) the empty entry, else -1.</summary>
 		public int GetIndex(CostingYear year)
 		{
-			int index = year == null ? -1 : mObjects.FindIndex(y => y != null && y.ObjectID == year.ObjectID);
+			int index = IndexOfObject(year == null ? null : year.ObjectID);
 			return index < 0 && mObjects.Count > 0 && mObjects[0] == null ? 0 : index;
+		}
+
+		/// <summary>The index of the entry whose object has the ObjectID; -1 for none.</summary>
+		public int IndexOfObject(string oid)
+		{
+			return Entries.IndexOf(mObjects, o => o.ObjectID, oid);
 		}
 
 		public CostingYear GetObject(ref int index)
@@ -114,6 +132,12 @@ namespace CostingStringLists
 			}
 		}
 
+		/// <summary>The index of the entry whose object has the ObjectID; -1 for none.</summary>
+		public int IndexOfObject(string oid)
+		{
+			return Entries.IndexOf(mObjects, o => o.ObjectID, oid);
+		}
+
 		public CostingYear GetObject(ref int index)
 		{
 			return Entries.At(mObjects, ref index);
@@ -137,7 +161,7 @@ namespace CostingStringLists
 		/// <summary>The index of the year, -1 for none.</summary>
 		public int GetIndex(CostingYear year)
 		{
-			return year == null ? -1 : mObjects.FindIndex(y => y.ObjectID == year.ObjectID);
+			return Entries.IndexOf(mObjects, y => y.ObjectID, year == null ? null : year.ObjectID);
 		}
 
 		public CostingYear GetObject(ref int index)
@@ -189,6 +213,12 @@ namespace CostingStringLists
 				Add(variant.Code + " " + variant.Name);
 				mObjects.Add(variant);
 			}
+		}
+
+		/// <summary>The index of the entry whose object has the ObjectID; -1 for none.</summary>
+		public int IndexOfObject(string oid)
+		{
+			return Entries.IndexOf(mObjects, o => o.ObjectID, oid);
 		}
 
 		public PlanVariant GetObject(ref int index)
