@@ -229,11 +229,11 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                 return filter;
             }
 
-            filter.FromDate = DateOf(mFrame.FromDateField);
-            filter.ToDate = DateOf(mFrame.ToDateField);
+            filter.FromDate = mFrame.FromDateField.ParseDate();
+            filter.ToDate = mFrame.ToDateField.ParseDate();
             CheckOrder(filter.FromDate, filter.ToDate, 6);
-            filter.ReferenceFromDate = DateOf(mFrame.ReferenceFromDateField);
-            filter.ReferenceToDate = DateOf(mFrame.ReferenceToDateField);
+            filter.ReferenceFromDate = mFrame.ReferenceFromDateField.ParseDate();
+            filter.ReferenceToDate = mFrame.ReferenceToDateField.ParseDate();
             CheckOrder(filter.ReferenceFromDate, filter.ReferenceToDate, 7);
 
             index = mFrame.YearFromVComboBox.SelectedIndex;
@@ -286,13 +286,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             filter.Description = mFrame.DescriptionEdit.Text.Trim();
 
             return filter;
-        }
-
-        /** Das Datum des Felds, null ohne Datum. */
-        private static DateTime? DateOf(TVDateField field)
-        {
-            DateTime date = field.GetDate();
-            return date == DateTime.MinValue ? (DateTime?)null : date;
         }
 
         /** Die Zahl des Felds, null wenn es leer ist. */

@@ -85,21 +85,14 @@ namespace VManualPost
 			filter.UserCode = userIndex >= 0 && userIndex < this.mUserStringList.Count ? this.mUserStringList.Strings[userIndex] : "";
 			filter.State = this.mFrame.StateComboBox.SelectedIndex;
 			filter.BatchState = this.mFrame.BatchStateComboBox.SelectedIndex;
-			filter.FromDate = DateOf(this.mFrame.BatchFromDateField);
-			filter.ToDate = DateOf(this.mFrame.BatchToDateField);
+			filter.FromDate = this.mFrame.BatchFromDateField.ParseDate();
+			filter.ToDate = this.mFrame.BatchToDateField.ParseDate();
 			filter.ReferenceNumber = this.mFrame.ReferenceNumberEdit.Text.Trim();
 			filter.SequenceNumber = this.mFrame.SequenceNumberEdit.Text.Trim();
 			filter.BatchIndex = this.mFrame.BatchIndexEdit.Text.Trim();
 			filter.FromInput = this.mFrame.FromInputComboBox.SelectedIndex;
 			filter.Description = this.mFrame.DescriptionEdit.Text.Trim();
 			return filter;
-		}
-		
-		/// <summary>The field's date, null when it holds none.</summary>
-		private static DateTime? DateOf(VarCom10.TVDateField field)
-		{
-			DateTime date = field.GetDate();
-			return date == DateTime.MinValue ? (DateTime?)null : date;
 		}
 		
 		private void

@@ -27,7 +27,8 @@ namespace VarCom10
 			return date == null ? new VDate() : new VDate(date.Value);
 		}
 
-		private DateTime? ParseDate()
+		/// <summary>The date of the text; null when the field holds no date.</summary>
+		public DateTime? ParseDate()
 		{
 			DateTime date;
 			if (string.IsNullOrWhiteSpace(Text)
