@@ -107,6 +107,14 @@ namespace Enterprise.Tests
 			mMain.DetailAction.DoExecute();
 			Assert.False(detail.EauDxagDbapVPanel.Visible);
 			Assert.False(detail.ThirdVPanel.Visible);
+
+			// A request deleted elsewhere since the list was loaded: the error, no other record's data.
+			mMain.BackAction.DoExecute();
+			BaseDB.Store.Delete("EauAccount", new[] { "EA1" });
+			Select("EA1");
+			Assert.Equal("Die E-AU-Anfrage ist nicht mehr vorhanden.", Dialogs.Answer(() => mMain.DetailAction.DoExecute(), "OK").Single());
+			Assert.False(detail.EauDxagVPanel.Visible);
+			Assert.True(mMain.BackAction.Enabled);
 		}
 
 		[Fact]

@@ -87,28 +87,33 @@ namespace VEau
                         mFrame.ErrorMessageVMemo.Visible = false;
                     }
 
-                    // EauDxag
-                    mFrame.KennungDxagVEdit.Text = mEauDxag.GetKennung();
-                    mFrame.DxagVersionnrVNumberField.SetInt(mEauDxag.GetVersionsnr());
-                    mFrame.BbnrabsenderDxagVEdit.Text = mEauDxag.GetBbnrabsender();
-                    mFrame.BbnrempfaengerDxagVEdit.Text = mEauDxag.GetBbnrempfaenger();
-                    mFrame.CreatedOnDxagVEdit.Text = mEauDxag.GetDatumerstellung();
-                    mFrame.VersicherungsnrDxagVEdit.Text = mEauDxag.GetVsnr();
-                    mFrame.BbnrverursacherVEdit.Text = mEauDxag.GetBbnrverursacher();
-                    mFrame.AzVerursacherDxagVEdit.Text = mEauDxag.GetAzvu();
-                    mFrame.GeschlechtDxagVEdit.Text = mEauDxag.GetGeschlecht();
-                    mFrame.VornameDxagVEdit.Text = mEauDxag.GetVorname();
-                    mFrame.FamiliennameDxagVEdit.Text = mEauDxag.GetFamilienname();
-                    mFrame.GebnameDxagVEdit.Text = mEauDxag.GetGebname();
-                    mFrame.GebortDxagVEdit.Text = mEauDxag.GetGebort();
-                    mFrame.GebdatumDxagVDateField.SetDate(mEauDxag.GetGebdatum());
-                    mFrame.StornoDxagVEdit.Text = mEauDxag.GetKennzstorno();
-                    mFrame.DatensatzIdDxagVEdit.Text = mEauDxag.GetDatensatzid();
-                    mFrame.DatensatzIdUrsprungDxagVEdit.Text = mEauDxag.GetDatensatzidursprung();
-                    mFrame.AuabagDxagVDateField.SetDate(mEauDxag.GetAuabag());
+                    // EauDxag: a failed advice lookup in Initialize leaves it null, and its
+                    // section is then hidden like the insurer section below.
+                    mFrame.EauDxagVPanel.Visible = mEauDxag != null;
+                    if (mEauDxag != null)
+                    {
+                        mFrame.KennungDxagVEdit.Text = mEauDxag.GetKennung();
+                        mFrame.DxagVersionnrVNumberField.SetInt(mEauDxag.GetVersionsnr());
+                        mFrame.BbnrabsenderDxagVEdit.Text = mEauDxag.GetBbnrabsender();
+                        mFrame.BbnrempfaengerDxagVEdit.Text = mEauDxag.GetBbnrempfaenger();
+                        mFrame.CreatedOnDxagVEdit.Text = mEauDxag.GetDatumerstellung();
+                        mFrame.VersicherungsnrDxagVEdit.Text = mEauDxag.GetVsnr();
+                        mFrame.BbnrverursacherVEdit.Text = mEauDxag.GetBbnrverursacher();
+                        mFrame.AzVerursacherDxagVEdit.Text = mEauDxag.GetAzvu();
+                        mFrame.GeschlechtDxagVEdit.Text = mEauDxag.GetGeschlecht();
+                        mFrame.VornameDxagVEdit.Text = mEauDxag.GetVorname();
+                        mFrame.FamiliennameDxagVEdit.Text = mEauDxag.GetFamilienname();
+                        mFrame.GebnameDxagVEdit.Text = mEauDxag.GetGebname();
+                        mFrame.GebortDxagVEdit.Text = mEauDxag.GetGebort();
+                        mFrame.GebdatumDxagVDateField.SetDate(mEauDxag.GetGebdatum());
+                        mFrame.StornoDxagVEdit.Text = mEauDxag.GetKennzstorno();
+                        mFrame.DatensatzIdDxagVEdit.Text = mEauDxag.GetDatensatzid();
+                        mFrame.DatensatzIdUrsprungDxagVEdit.Text = mEauDxag.GetDatensatzidursprung();
+                        mFrame.AuabagDxagVDateField.SetDate(mEauDxag.GetAuabag());
+                    }
 
                     // EauDxagDbap
-                    if (mEauDxag.HasEauDbap())
+                    if (mEauDxag != null && mEauDxag.HasEauDbap())
                     {
                         mFrame.EauDxagDbapVPanel.Visible = true;
                         EauDbap dbap = mEauDxag.GetEauDbap();
@@ -274,7 +279,7 @@ namespace VEau
                 catch (VException exception)
                 {
                     // Only VException is caught here. Any other exception, including one from a
-                    // null account or a null Dxag, propagates to the caller.
+                    // null account, propagates to the caller.
                     ex = exception;
                     mDocumentController.ShowException(ex);
                 }
@@ -300,14 +305,16 @@ namespace VEau
             mEauAccount = mBo.GetEauAccount();
             try
             {
-                // If this lookup throws, mEauDxag stays null, and FillData is still called
-                // afterwards. The null-tolerant check on mEauDxkks exists for that path.
+                // If this lookup throws, mEauDxag and mEauDxkks are null, and FillData is still
+                // called afterwards. Its null-tolerant checks exist for that path.
                 advice = Eau.GetEauAdvice(mBo.GetEauAccount().GetObjectID());
                 mEauDxag = advice.GetEauDxag();
                 mEauDxkks = advice.GetEauDxkks();
             }
             catch (VException exception)
             {
+                mEauDxag = null;
+                mEauDxkks = null;
                 ex = exception;
                 mDocumentController.ShowException(ex);
             }

@@ -539,6 +539,7 @@ namespace VEau
             {
                 this.ClearEmployee();
             }
+            searchEmployeeForm.Dispose();
             // Cancelling the search clears any employee chosen earlier, so the edit fields always
             // match mEmployee.
             if ((this.mEmployee == null))
