@@ -124,6 +124,7 @@ namespace Enterprise.Tests
 		[Fact]
 		public void OpeningWithoutOpenBatchesStartsANewBatchWithItsFirstPosting()
 		{
+			// (and C1 has no plan variants)
 			Action closeAll = () =>
 			{
 				foreach (XElement batch in Store.Rows("ActCostingBatch"))
@@ -131,6 +132,7 @@ namespace Enterprise.Tests
 					batch.SetAttributeValue("IsClosed", true);
 					Store.Commit(batch);
 				}
+				Store.Delete("PlanVariant", new[] { "C1-PV26-1", "C1-PV26-2", "C1-PV27-1" });
 			};
 			using (Doc doc = Open(closeAll))
 			{
@@ -206,10 +208,14 @@ namespace Enterprise.Tests
 		{
 			using (Doc doc = Open(null, "Yes"))
 			{
+				// Sorted by description (1006, 1001, 1005): the current 1001 and the ticked 1006.
+				doc.BatchFrame.Grid.Sort(doc.BatchFrame.Grid.Columns[7], System.ComponentModel.ListSortDirection.Ascending);
+				doc.BatchFrame.Grid.Rows[0].Cells[0].Value = true;
 				Dialogs.Answer(() => doc.Main.DeleteAction.DoExecute(), "Yes", "OK");
 				Assert.Null(Row("ActCostingBatch", "C1-B1001"));
+				Assert.Null(Row("ActCostingBatch", "C1-B1006"));
 				Assert.Empty(PostingsOf("1001"));
-				Assert.Equal(new[] { "1005", "1006" }, Column(doc.BatchFrame.Grid, 1));
+				Assert.Equal(new[] { "1005" }, Column(doc.BatchFrame.Grid, 1));
 			}
 		}
 
@@ -272,6 +278,8 @@ namespace Enterprise.Tests
 		{
 			using (Doc doc = OpenBatch("1001"))
 			{
+				// Sorted by amount: R-101 before R-100.
+				doc.PostingFrame.Grid.Sort(doc.PostingFrame.Grid.Columns[5], System.ComponentModel.ListSortDirection.Ascending);
 				doc.PostingFrame.SelectAllAction.DoExecute();
 				Dialogs.Answer(() => doc.PostingFrame.DeleteAction.DoExecute(), "Yes", "OK");
 				Assert.Empty(PostingsOf("1001"));
@@ -280,13 +288,15 @@ namespace Enterprise.Tests
 
 		/// <summary>
 		/// Copies as the user does: in the copy dialog types the date and reference number of the
-		/// copies and presses OK, then presses OK on the count message; returns the message. (Dialogs
-		/// only presses buttons; here one timer answers both dialogs, in order.)
+		/// copies, picks the area (1: plan) and presses OK, then presses OK on the count message. A
+		/// <paramref name="refused"/> date is tried first and its warning answered. Returns what was
+		/// told in order: the warning and the dialog's result after it, or an error, then the count
+		/// message. (Dialogs only presses buttons; here one timer answers both dialogs, in order.)
 		/// </summary>
-		private static string CopyTo(Doc doc, DateTime date)
+		private static List<string> CopyTo(Doc doc, DateTime date, int area = 1, DateTime? refused = null)
 		{
 			HashSet<Form> seen = new HashSet<Form>();
-			string message = null;
+			List<string> told = new List<string>();
 			using (Timer timer = new Timer { Interval = 50 })
 			{
 				timer.Tick += (s, e) =>
@@ -297,20 +307,33 @@ namespace Enterprise.Tests
 					TSelectYearAndAreaDlg copy = dialog as TSelectYearAndAreaDlg;
 					if (copy != null)
 					{
-						copy.TransactionDateField.Text = date.ToString("d");
-						copy.ReferenceDateField.Text = date.ToString("d");
 						copy.RefNoEdit.Text = "R-900";
-						copy.VComboBoxAreas.SelectedIndex = 1;
-						copy.OkButton.PerformClick();
+						copy.VComboBoxAreas.SelectedIndex = area;
+						try
+						{
+							if (refused != null)
+							{
+								copy.TransactionDateField.Text = refused.Value.ToString("d");
+								told.AddRange(Dialogs.Answer(() => copy.OkButton.PerformClick(), "OK"));
+								told.Add(copy.DialogResult.ToString());
+							}
+							copy.TransactionDateField.Text = date.ToString("d");
+							copy.ReferenceDateField.Text = date.ToString("d");
+							copy.OkButton.PerformClick();
+						}
+						catch (Exception ex)
+						{
+							told.Add(ex.Message);
+						}
 						return;
 					}
-					message = (string)dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dialog);
+					told.Add((string)dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dialog));
 					dialog.Controls.OfType<Button>().First(x => x.Text.Replace("&", "") == "OK").PerformClick();
 				};
 				timer.Start();
 				doc.PostingFrame.CopyAction.DoExecute();
 			}
-			return message;
+			return told;
 		}
 
 		[Fact]
@@ -318,13 +341,19 @@ namespace Enterprise.Tests
 		{
 			using (Doc doc = OpenBatch("1001"))
 			{
-				Assert.Equal("Number of postings: 1", CopyTo(doc, new DateTime(2027, 3, 15)));
+				// A date out of the costing years is told and OK leaves the dialog open.
+				Assert.Equal(new[] { "Date not in validity period (Costing Years)!", "None", "Number of postings: 1" },
+					CopyTo(doc, new DateTime(2027, 3, 15), refused: new DateTime(2035, 1, 1)));
 				XElement copy = PostingsOf("1001").Single(r => (string)r.Attribute("ReferenceNumber") == "R-900");
 				Assert.Equal("C1-Y2027", (string)copy.Attribute("OidCostingYear"));
 				Assert.Equal("C1-PV27-1", (string)copy.Attribute("OidPlanVariant"));
 				Assert.Equal(new DateTime(2027, 3, 15), (DateTime)copy.Attribute("TransactionDate"));
 				Assert.Equal("Raw material wood", (string)copy.Attribute("Description"));
 				Assert.Equal(3, Column(doc.PostingFrame.Grid, 3).Length);
+
+				// 2025 has no plan variants: an actual copy into it.
+				Assert.Equal(new[] { "Number of postings: 1" }, CopyTo(doc, new DateTime(2025, 6, 1), area: 0));
+				Assert.Single(PostingsOf("1001"), r => (string)r.Attribute("OidCostingYear") == "C1-Y2025");
 			}
 		}
 
@@ -433,6 +462,8 @@ namespace Enterprise.Tests
 		{
 			using (Doc doc = Open(null, "Yes"))
 			{
+				Dialogs.Answer(() => doc.Form.Close(), "Cancel");
+				Assert.True(doc.Form.Visible);
 				Dialogs.Answer(() => doc.Form.Close(), "Yes");
 				Assert.True(doc.Form.IsDisposed || !doc.Form.Visible);
 				Assert.True((bool)Row("ActCostingBatch", "C1-B1001").Attribute("IsClosed"));

@@ -273,11 +273,15 @@ namespace VManualPost
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::CompanySelectionChanged");
 			// A company change drops the cached base currency and costing setup so the next read
 			// loads them for the new company. The currency list is then rebuilt and bound again
-			// before InitCurrency.
+			// before InitCurrency. The replaced lists are disposed.
+			if (mFromYears != null)
+				mFromYears.Dispose();
 			mFromYears = new CostingStringLists.OpenCostingYearStringList(mDocumentController.GetCurrentCompany());
 			BaseCurrency = null;
 			mCostingSetupForPost = null;
 			mSplitState.CompanyChanged();
+			if (mCurrencies != null)
+				mCurrencies.Dispose();
 			mCurrencies = new CostingStringLists.CostingCurrencyStringList(mController.GetCurrentCompany().ObjectID, false, true);
 			mFrame.VComboBoxCurrencies.VItems = mCurrencies;
 			InitCurrency();
@@ -405,6 +409,8 @@ namespace VManualPost
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::FillAreaTypes");
 			BasicCostingWrapper.CostingYear year = new BasicCostingWrapper.CostingYear();
+			if (mPlanVariants != null)
+				mPlanVariants.Dispose();
 			mPlanVariants = new CostingStringLists.PlanVariantStringList(mController.GetCurrentCompany(), year);
 			mFrame.AreaTypeComboBox.Items.Clear();
 			mFrame.AreaTypeComboBox.Items.AddRange(((VarCom10.TTntStringList)mAreaTypes).Strings.ToArray());
@@ -421,10 +427,11 @@ namespace VManualPost
 			}
 			mFrame.PlanVariantComboBox.Items.Clear();
 			mFrame.PlanVariantComboBox.Items.AddRange(((VarCom10.TTntStringList)mPlanVariants).Strings.ToArray());
-			// Setting index 0 fails when a list is empty, so an empty plan variant list throws
-			// here.
+			// The plan variant box is set only when there are variants, since index 0 would be
+			// out of range on an empty list.
 			mFrame.AreaTypeComboBox.SelectedIndex = 0;
-			mFrame.PlanVariantComboBox.SelectedIndex = 0;
+			if (mPlanVariants.Count > 0)
+				mFrame.PlanVariantComboBox.SelectedIndex = 0;
 		}
 
 		public void AreaComboBoxChange()

@@ -512,7 +512,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                 mController.mFromPostSearchMode = false;
             }
             else if (mController.mFirstTime)
+            {
                 SetSearchMode(mController.mSearchMode, false);
+                mController.mFirstTime = false;
+            }
             else
                 mController.mFirstTime = false;
 
@@ -755,9 +758,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                             containerRows.Add(mGrid.CellToDataRowIndex(i));
                     }
 
-                    // Deletion runs from the last collected row to the first, so removing one
-                    // entry does not shift the stored indexes of the rows still to be deleted.
+                    // Deletion runs from the highest collected data row to the lowest, so removing
+                    // one entry does not shift the stored indexes of the rows still to be deleted.
                     // Example: rows 2 and 5 checked, row 5 goes first, then row 2.
+                    containerRows.Sort();
                     for (z = containerRows.Count - 1; z > -1; z--)
                         {
                         ShowProgressBar( z, containerRows.Count, ref messagetext, 2, 2, 0, false );

@@ -341,9 +341,10 @@ namespace VManualPost
 						selectedRows.Add(this.mGrid.CellToDataRowIndex(i));
 				}
 				
-				// Iterates the selected rows from last to first, so deleting one batch does not
-				// shift the data-row indices still waiting to be deleted. The indices were
-				// gathered in the first pass, and only then does deleting start.
+				// Iterates the selected data rows from the highest to the lowest, so deleting one
+				// batch does not shift the data-row indices still waiting to be deleted. The
+				// indices were gathered in the first pass, and only then does deleting start.
+				selectedRows.Sort();
 				for (j = selectedRows.Count - 1; j > -1; j = j - 1)
 				{
 					this.ShowProgressBar(j, selectedRows.Count, ref progressText, 2, 2, 0, false);
@@ -718,14 +719,14 @@ namespace VManualPost
 					this.mPos = this.mGrid.CellToDataRowIndex(i);
 					if (this.mGrid.GetCellValueAsBool(0, this.mPos))
 					{
-						// The count goes up before the save is tried. If the save throws, the
-						// failed batch is still included in the number reported.
-						openedCount++;
+						// The count goes up once the save succeeded, so a failed batch is not
+						// included in the number reported.
 						try
 						{
 							SetChanged(true);
 							this.GetSelected().IsClosed=false;
 							this.DoSave();
+							openedCount++;
 						}
 						catch (VException ex)
 						{

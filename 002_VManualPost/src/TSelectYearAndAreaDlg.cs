@@ -259,6 +259,7 @@ namespace VManualPost
             {
                 return;
             }
+            this.PeriodComboBox.Items.Clear();
             this.PeriodComboBox.Items.AddRange(this.mFromPeriodStringList.Strings.ToArray());
             this.PeriodComboBox.SelectedIndex = 0;
         }
@@ -796,6 +797,7 @@ namespace VManualPost
             if (!CostingYear.IsValidDate(this.mCompany, (DateTime)tempDate.ToDateTime()))
             {
                 TVMessageDialog.MessageDlg(this.mMessageList.Strings[0], System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxButtons.OK, 0);
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
                 this.TransactionDateField.SetFocus();
             }
         }
@@ -818,7 +820,7 @@ namespace VManualPost
             int tempIndex = this.VComboBoxYears.SelectedIndex;
             this.mPlanVariants = new CostingStringLists.PlanVariantStringList(this.mCompany, this.mYears.GetObject(ref tempIndex));
             this.PlanVariantsVComboBox.VItems = this.mPlanVariants;
-            this.PlanVariantsVComboBox.SelectedIndex = 0;
+            this.PlanVariantsVComboBox.SelectedIndex = this.mPlanVariants.Count > 0 ? 0 : -1;
             this.FillFromPeriodsComboBox();
         }
 

@@ -844,6 +844,8 @@ namespace VManualPost
                         e.Cancel = !RetVal;
                     }
                 }
+                // A refused close asks again at the next one.
+                mFirstTime = e.Cancel;
             }
         }
 
