@@ -124,7 +124,6 @@ namespace Enterprise.Tests
 		[Fact]
 		public void OpeningWithoutOpenBatchesStartsANewBatchWithItsFirstPosting()
 		{
-			// (and C1 has no plan variants)
 			Action closeAll = () =>
 			{
 				foreach (XElement batch in Store.Rows("ActCostingBatch"))
@@ -132,6 +131,7 @@ namespace Enterprise.Tests
 					batch.SetAttributeValue("IsClosed", true);
 					Store.Commit(batch);
 				}
+				// and C1 has no plan variants
 				Store.Delete("PlanVariant", new[] { "C1-PV26-1", "C1-PV26-2", "C1-PV27-1" });
 			};
 			using (Doc doc = Open(closeAll))
