@@ -45,7 +45,7 @@ namespace VEau
         /// Detaches this state from the frame and the grid before the string list is disposed, so
         /// neither calls back into a disposed state.
         /// </summary>
-        private void fe()
+        private void Clear()
         {
             this.mFrame.SetState(null);
             this.mGrid.SetState(null);
@@ -294,20 +294,20 @@ namespace VEau
         public override VarCom10.VCellFormatter GridGetCellFormatter(int col, int row)
         {
             VarCom10.VCellFormatter Result = null;
-            VarCom10.VIntCellFormatter IntCellFormatter_sf = null;
-            VarCom10.VBoolCellFormatter BoolCellFormatter_sf = null;
-            VarCom10.VIntDetailCellFormatter IntDetailCellFormatter_sf = null;
-            VarCom10.VDateCellFormatter DateCellFormatter_sf = null;
-            BoolCellFormatter_sf = null;
-            IntCellFormatter_sf = null;
-            DateCellFormatter_sf = new VarCom10.VDateCellFormatter();
-            IntDetailCellFormatter_sf = new VarCom10.VIntDetailCellFormatter();
-            BoolCellFormatter_sf = new VarCom10.VBoolCellFormatter();
-            IntCellFormatter_sf = new VarCom10.VIntCellFormatter();
+            VarCom10.VIntCellFormatter intFormatter = null;
+            VarCom10.VBoolCellFormatter boolFormatter = null;
+            VarCom10.VIntDetailCellFormatter intDetailFormatter = null;
+            VarCom10.VDateCellFormatter dateFormatter = null;
+            boolFormatter = null;
+            intFormatter = null;
+            dateFormatter = new VarCom10.VDateCellFormatter();
+            intDetailFormatter = new VarCom10.VIntDetailCellFormatter();
+            boolFormatter = new VarCom10.VBoolCellFormatter();
+            intFormatter = new VarCom10.VIntCellFormatter();
             switch (col)
             {
                 case 0:
-                    Result = IntDetailCellFormatter_sf;
+                    Result = intDetailFormatter;
                     return Result;
                 case 2:
                 case 4:
@@ -316,13 +316,13 @@ namespace VEau
                 case 7:
                 case 8:
                 case 9:
-                    Result = DateCellFormatter_sf;
+                    Result = dateFormatter;
                     return Result;
                 case 16:
-                    Result = BoolCellFormatter_sf;
+                    Result = boolFormatter;
                     return Result;
                 case 17:
-                    Result = IntCellFormatter_sf;
+                    Result = intFormatter;
                     return Result;
             }
             Result = null;
@@ -441,12 +441,11 @@ namespace VEau
         
         public System.Collections.Generic.List<PReportsWrapper.EauAccount> GetMultiSelectedBos()
         {
-            System.Collections.Generic.List<PReportsWrapper.EauAccount> EauInformations = null;
+            System.Collections.Generic.List<PReportsWrapper.EauAccount> accounts = null;
             int gridRows = 0;
             int gridColumns = 0;
             bool found = false;
-            PReportsWrapper.EauAccount chist = null;
-            EauInformations = new System.Collections.Generic.List<PReportsWrapper.EauAccount>();
+            accounts = new System.Collections.Generic.List<PReportsWrapper.EauAccount>();
             for (gridRows = 0; (gridRows < this.mGrid.GetRowCount()); gridRows = (gridRows + 1))
             {
                 for (gridColumns = 0; (gridColumns < this.mGrid.GetColumnCount()); gridColumns = (gridColumns + 1))
@@ -458,10 +457,9 @@ namespace VEau
                         // Several selected cells in one row map to the same account. Each account
                         // is added once, matched by object ID, and accounts keep their row order.
                         found = false;
-                        foreach (PReportsWrapper.EauAccount chist_loopVariable in EauInformations)
+                        foreach (PReportsWrapper.EauAccount account in accounts)
                         {
-                            chist = chist_loopVariable;
-                            if ((chist.GetObjectID()
+                            if ((account.GetObjectID()
                                         == this.mBos[gridRows].GetEauAccount().GetObjectID()))
                             {
                                 found = true;
@@ -470,12 +468,12 @@ namespace VEau
                         }
                         if ((found == false))
                         {
-                            EauInformations.Add(this.mBos[gridRows].GetEauAccount());
+                            accounts.Add(this.mBos[gridRows].GetEauAccount());
                         }
                     }
                 }
             }
-            return EauInformations;
+            return accounts;
         }
         
         public override void Save()
@@ -514,9 +512,9 @@ namespace VEau
             VarCom10.TVMessageDialog.ShowMessage(this.mStringList.Strings[2]);
         }
         
-        public void SetEmploymentCBListState(VEau.EauEmploymentCBListState A_0)
+        public void SetEmploymentCBListState(VEau.EauEmploymentCBListState state)
         {
-            this.mEauEmploymentCBListState = A_0;
+            this.mEauEmploymentCBListState = state;
         }
         
         public void ClearEmployee()
@@ -746,23 +744,23 @@ namespace VEau
         }
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool explicitCall)
         {
-            if (A_0)
+            if (explicitCall)
             {
                 // The finally block ensures the base disposal runs even if detaching throws.
                 try
                 {
-                    this.fe();
+                    this.Clear();
                 }
                 finally
                 {
-                    base.Dispose(A_0);
+                    base.Dispose(explicitCall);
                 }
             }
             else
             {
-                base.Dispose(A_0);
+                base.Dispose(explicitCall);
             }
         }
     }
