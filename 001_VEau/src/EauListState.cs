@@ -49,10 +49,9 @@ namespace VEau
         {
             this.mFrame.SetState(null);
             this.mGrid.SetState(null);
-            System.IDisposable E = ((System.IDisposable)(this.mStringList));
-            if ((E != null))
+            if ((this.mStringList != null))
             {
-                E.Dispose();
+                this.mStringList.Dispose();
             }
         }
         
@@ -109,7 +108,6 @@ namespace VEau
             PReportsWrapper.EauInformation item = null;
             int auKzaktuelleau = 0;
             string auNachweisart = "";
-            VarCom10.Guard _g = null;
             item = null;
             this.mGrid.EditorMode = false;
             if (!IsValid())
@@ -121,7 +119,6 @@ namespace VEau
             VarCom10.Guard g = new VarCom10.Guard(this.mDocumentController);
             try
             {
-                _g = g;
                 item = this.GetSelected();
                 this.mEauAccount = item.GetEauAccount();
                 this.mGrid.SetCellValue(0, this.mPos, this.mEauAccount.GetPersonnelNumber());
@@ -175,7 +172,7 @@ namespace VEau
             }
             finally
             {
-                ((System.IDisposable)g).Dispose();
+                g.Dispose();
             }
         }
         
@@ -189,7 +186,6 @@ namespace VEau
         /// </summary>
         public override void Delete()
         {
-            BaseWrapper.VException exception = null;
             System.Collections.Generic.List<PReportsWrapper.EauAccount> EauAccounts = null;
             if (!IsDeleteable())
             {
@@ -206,9 +202,8 @@ namespace VEau
                 }
                 PReportsWrapper.Eau.DeleteEauAccounts(this.mController.GetCurrentCompany().ObjectID, EauAccounts);
             }
-            catch (BaseWrapper.VException caughtVException)
+            catch (BaseWrapper.VException exception)
             {
-                exception = caughtVException;
                 this.mDocumentController.ShowException(exception);
                 return;
             }
@@ -219,30 +214,23 @@ namespace VEau
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool GridIsCellEditable(int column, int row)
         {
-            bool Result = false;
-            return Result;
+            return false;
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsCompanySelectable()
         {
-            bool Result = false;
-            Result = true;
-            return Result;
+            return true;
         }
         
         public override VarCom10.TVTranslator GetTranslator()
         {
-            VarCom10.TVTranslator Result = null;
-            Result = this.mFrame.VTranslator1;
-            return Result;
+            return this.mFrame.VTranslator1;
         }
         
         public override string GetId()
         {
-            string Result = "";
-            Result = STATE_ID;
-            return Result;
+            return STATE_ID;
         }
         
         /// <summary>
@@ -293,13 +281,10 @@ namespace VEau
         /// </summary>
         public override VarCom10.VCellFormatter GridGetCellFormatter(int col, int row)
         {
-            VarCom10.VCellFormatter Result = null;
             VarCom10.VIntCellFormatter intFormatter = null;
             VarCom10.VBoolCellFormatter boolFormatter = null;
             VarCom10.VIntDetailCellFormatter intDetailFormatter = null;
             VarCom10.VDateCellFormatter dateFormatter = null;
-            boolFormatter = null;
-            intFormatter = null;
             dateFormatter = new VarCom10.VDateCellFormatter();
             intDetailFormatter = new VarCom10.VIntDetailCellFormatter();
             boolFormatter = new VarCom10.VBoolCellFormatter();
@@ -307,8 +292,7 @@ namespace VEau
             switch (col)
             {
                 case 0:
-                    Result = intDetailFormatter;
-                    return Result;
+                    return intDetailFormatter;
                 case 2:
                 case 4:
                 case 5:
@@ -316,24 +300,19 @@ namespace VEau
                 case 7:
                 case 8:
                 case 9:
-                    Result = dateFormatter;
-                    return Result;
+                    return dateFormatter;
                 case 16:
-                    Result = boolFormatter;
-                    return Result;
+                    return boolFormatter;
                 case 17:
-                    Result = intFormatter;
-                    return Result;
+                    return intFormatter;
             }
-            Result = null;
-            return Result;
+            return null;
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsCreateable()
         {
-            bool Result = false;
-            return Result;
+            return false;
         }
         
         /// <summary>
@@ -357,7 +336,6 @@ namespace VEau
         public void Reload([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool refreshStatus)
         {
             string oidEmployee = "";
-            BaseWrapper.VException exception = null;
             // The records are cleared before the query. If the query throws, the method returns
             // with an empty record list and FillAndSelect is skipped.
             this.ClearBos();
@@ -376,9 +354,8 @@ namespace VEau
                 // index 0. With no employee chosen, an empty ID is passed.
                 this.mBos = PReportsWrapper.Eau.GetEauInformations(this.mController.GetCurrentCompany().ObjectID, oidEmployee, this.mFrame.ValidFromVDateField.GetVDate(), this.mFrame.ValidUntilVDateField.GetVDate(), 0, (this.mFrame.AdviceStateEauVComboBox.SelectedIndex - 1), this.mFrame.EmployeeExtendedFilterPanel.GetFilter(), this.mFrame.OnlyWithPeriodVCheckBox.Checked, refreshStatus);
             }
-            catch (BaseWrapper.VException caughtVException)
+            catch (BaseWrapper.VException exception)
             {
-                exception = caughtVException;
                 this.mDocumentController.ShowException(exception);
                 return;
             }
@@ -554,11 +531,9 @@ namespace VEau
         
         public void CreateSuccessionEauData()
         {
-            System.Windows.Forms.DialogResult selected;
-            BaseWrapper.VException exception = null;
             if (this.AreMultiSelectedBos())
             {
-                selected = VarCom10.TVMessageDialog.MessageDlg("Es kann nur für einen Datensatz eine Folgeanforderung erzeugt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
+                VarCom10.TVMessageDialog.MessageDlg("Es kann nur für einen Datensatz eine Folgeanforderung erzeugt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
                 return;
             }
             try
@@ -568,20 +543,17 @@ namespace VEau
                 PReportsWrapper.Eau.CreateSuccessionEauData(this.mController.GetCurrentCompany().ObjectID, this.GetSelected().GetEauAccount().GetObjectID());
                 this.Reload();
             }
-            catch (BaseWrapper.VException caughtVException)
+            catch (BaseWrapper.VException exception)
             {
-                exception = caughtVException;
                 this.mDocumentController.ShowException(exception);
             }
         }
         
         public void RetryRequest()
         {
-            System.Windows.Forms.DialogResult selected;
-            BaseWrapper.VException exception = null;
             if (this.AreMultiSelectedBos())
             {
-                selected = VarCom10.TVMessageDialog.MessageDlg("Es kann nur für einen Datensatz ein Erstabruf erneut ausgeführt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
+                VarCom10.TVMessageDialog.MessageDlg("Es kann nur für einen Datensatz ein Erstabruf erneut ausgeführt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
                 return;
             }
             try
@@ -589,9 +561,8 @@ namespace VEau
                 PReportsWrapper.Eau.RetryRequest(this.mController.GetCurrentCompany().ObjectID, this.GetSelected().GetEauAccount().GetObjectID());
                 this.Reload();
             }
-            catch (BaseWrapper.VException caughtVException)
+            catch (BaseWrapper.VException exception)
             {
-                exception = caughtVException;
                 this.mDocumentController.ShowException(exception);
             }
         }
@@ -599,11 +570,9 @@ namespace VEau
         public void CancelEauAccount()
         {
             System.Windows.Forms.DialogResult deleteAccount;
-            System.Windows.Forms.DialogResult selected;
-            BaseWrapper.VException exception = null;
             if (this.AreMultiSelectedBos())
             {
-                selected = VarCom10.TVMessageDialog.MessageDlg("Es kann nur ein Datensatz zur Stornierung ausgewählt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
+                VarCom10.TVMessageDialog.MessageDlg("Es kann nur ein Datensatz zur Stornierung ausgewählt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
                 return;
             }
             // The user must confirm explicitly. Only the single selected account is cancelled, and
@@ -617,9 +586,8 @@ namespace VEau
             {
                 PReportsWrapper.Eau.CancelEauAccount(this.mController.GetCurrentCompany().ObjectID, this.GetSelected().GetEauAccount().GetObjectID());
             }
-            catch (BaseWrapper.VException caughtVException)
+            catch (BaseWrapper.VException exception)
             {
-                exception = caughtVException;
                 this.mDocumentController.ShowException(exception);
                 return;
             }
@@ -689,8 +657,6 @@ namespace VEau
         internal void SetAccountRejected()
         {
             System.Windows.Forms.DialogResult res;
-            BaseWrapper.VException exception = null;
-            PReportsWrapper.EauAdvice newData = null;
             res = VarCom10.TVMessageDialog.MessageDlg("Wollen Sie für die ausgewählte Meldung den Meldestatus auf \'abgelehnt\' setzen?", System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.YesNo, 0);
             if ((res == System.Windows.Forms.DialogResult.Yes))
             {
@@ -698,12 +664,10 @@ namespace VEau
                 {
                     // A new, empty advice is sent for the selected account. After it is stored,
                     // the list is reloaded without a status refresh.
-                    newData = new PReportsWrapper.EauAdvice();
-                    PReportsWrapper.Eau.SetEauData(this.mController.GetCurrentCompany().ObjectID, this.GetSelected().GetEauAccount(), newData);
+                    PReportsWrapper.Eau.SetEauData(this.mController.GetCurrentCompany().ObjectID, this.GetSelected().GetEauAccount(), new PReportsWrapper.EauAdvice());
                 }
-                catch (BaseWrapper.VException caughtVException)
+                catch (BaseWrapper.VException exception)
                 {
-                    exception = caughtVException;
                     this.mDocumentController.ShowException(exception);
                     return;
                 }
