@@ -468,7 +468,7 @@ namespace VEau
                 // current selection, so GetSelected must be valid whenever mBos has entries.
                 if (((((this.mBos == null) 
                                 || (this.mBos.Count == 0)) 
-                            || (this.GetSelected().GetEauAccount().GetAdviceState() != 2))))
+                            || (this.GetSelected().GetEauAccount().GetAdviceState() != (int)PReportsWrapper.AdviceStateEauEnum.ReplyReceived))))
                 {
                     Result = false;
                 }
