@@ -16,7 +16,7 @@ namespace VEau
         public static string STATE_ID = "EauDetailState";
 
         public EauDetailState(TVEauDetailFrame frame, EauController controller, DataSource<EauInformation, EmptyData> dataSource)
-            : base((VDocumentController)controller, dataSource)
+            : base(controller, dataSource)
         {
             mFrame = frame;
             mController = controller;
@@ -28,7 +28,7 @@ namespace VEau
             // rethrowing. The caller never receives the object, so it could not dispose it.
             try
             {
-                SetPrintHelper((PrintInterface)new VPrintHelper((PrintInterface)this, (VDocumentController)mDocumentController));
+                SetPrintHelper(new VPrintHelper(this, mDocumentController));
             }
             catch
             {
@@ -47,8 +47,6 @@ namespace VEau
 
         public override void FillData()
         {
-            VException ex = null;
-
             // The guard wraps the whole fill, so an exception partway through still leaves it
             // scope-exited. Any VException is reported and the fill stops, which leaves later
             // fields with their previous values.
@@ -280,8 +278,7 @@ namespace VEau
                 {
                     // Only VException is caught here. Any other exception, including one from a
                     // null account, propagates to the caller.
-                    ex = exception;
-                    mDocumentController.ShowException(ex);
+                    mDocumentController.ShowException(exception);
                 }
             }
         }
@@ -295,7 +292,6 @@ namespace VEau
         public override void Initialize()
         {
             EauAdvice advice = null;
-            VException ex = null;
 
             // The state is attached to the frame and the selected business object is registered
             // before any data is loaded.
@@ -315,8 +311,7 @@ namespace VEau
             {
                 mEauDxag = null;
                 mEauDxkks = null;
-                ex = exception;
-                mDocumentController.ShowException(ex);
+                mDocumentController.ShowException(exception);
             }
 
             FillData();
@@ -332,20 +327,16 @@ namespace VEau
 
         public override VPrintCallback GetPrintCallback()
         {
-            VPrintCallback callback;
-            VException ex = null;
             try
             {
                 // The print uses the controller's current company together with the selected
                 // record's object ID. On a VException the error is shown and null is returned
                 // instead of a callback.
-                callback = Eau.PrintEauAccount(((VDocumentController)mController).GetCurrentCompany().ObjectID, mBo.GetObjectID());
-                return callback;
+                return Eau.PrintEauAccount(mController.GetCurrentCompany().ObjectID, mBo.GetObjectID());
             }
             catch (VException e)
             {
-                ex = e;
-                mController.ShowException(ex);
+                mController.ShowException(e);
             }
             return null;
         }
