@@ -147,11 +147,7 @@ namespace VEau
 		{
 			if (this.components != null)
 			{
-				System.ComponentModel.IContainer componentContainer = this.components;
-				if (componentContainer != null)
-				{
-					componentContainer.Dispose();
-				}
+				this.components.Dispose();
 			}
 		}
 
@@ -1856,8 +1852,7 @@ namespace VEau
 				case 17:
 				case 22:
 				case 23:
-					VarCom10.VDateCellFormatter formatter1 = new VarCom10.VDateCellFormatter();
-					formatter = formatter1;
+					formatter = new VarCom10.VDateCellFormatter();
 					break;
 			}
 		}
