@@ -41,7 +41,7 @@ namespace VManualPost
 			mMessage = null;
 			// The flag is set only after every step below succeeds; if any step throws, the
 			// finally disposes the base so a half-built state does not stay registered.
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				mFrame = frame;
@@ -79,11 +79,11 @@ namespace VManualPost
 				mSplitState.ProcessGridHeader(true);
 				mSplitState.SetManualPostInfoLabel(mFrame.VLabelInfo);
 				mSplitState.AddDataChangedListener(this);
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(true);
 				}
@@ -96,7 +96,7 @@ namespace VManualPost
 		/// state and message list. Each field is null-checked because a constructor that fails part
 		/// way leaves later fields null.
 		/// </summary>
-		private void es()
+		private void ReleaseResources()
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::~ManualPostDetailState");
 			mFrame.SetState(null);
@@ -149,7 +149,7 @@ namespace VManualPost
 			return mFrame.DetailTranslator;
 		}
 
-		public virtual void DataChanged(int A_0)
+		public virtual void DataChanged(int row)
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::DataChanged");
 			if (!mDocumentController.IsInUpdate())
@@ -484,10 +484,10 @@ namespace VManualPost
 			// Otherwise a visible amount that differs from the split total asks question 3.
 			// Answering Yes copies the split total into the amount field, for example amount 100
 			// with splits of 60 and 30 becomes 90. Answering No stops the save.
-			bool flag2 = mFrame.PercentCheckBox.Checked && mFrame.VNumberFieldAmount.GetDecimal() == 0m;
+			bool percentWithZeroAmount = mFrame.PercentCheckBox.Checked && mFrame.VNumberFieldAmount.GetDecimal() == 0m;
 			decimal totalAmount = this.mSplitState.GetTotalAmount();
 
-			if (flag2)
+			if (percentWithZeroAmount)
 			{
 				if (totalAmount != 0m)
 				{
@@ -658,17 +658,17 @@ namespace VManualPost
 		}
 
 		/// <summary>
-		/// With disposing true, es() runs before the base dispose, and the finally makes sure the
-		/// base is disposed even if es() throws. With false, only the base is disposed and managed
+		/// With disposing true, ReleaseResources() runs before the base dispose, and the finally makes sure the
+		/// base is disposed even if ReleaseResources() throws. With false, only the base is disposed and managed
 		/// members are left alone.
 		/// </summary>
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
-					es();
+					ReleaseResources();
 				}
 				finally
 				{
