@@ -101,27 +101,22 @@ namespace VManualPost
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::~ManualPostDetailState");
 			mFrame.SetState(null);
 			this.mSplitState.RemoveDataChangedListener(this);
-			CostingStringLists.AreaTypeStringListForPost areaTypes = mAreaTypes;
-			if (areaTypes != null)
+			if (mAreaTypes != null)
 			{
-				areaTypes.Dispose();
+				mAreaTypes.Dispose();
 			}
-			CostingStringLists.PlanVariantStringList planVariants = mPlanVariants;
-			if (planVariants != null)
+			if (mPlanVariants != null)
 			{
-				planVariants.Dispose();
+				mPlanVariants.Dispose();
 			}
-			CostingStringLists.ActCostingStateEnumStringList mStateList = this.mStateList;
 			if (mStateList != null)
 			{
 				mStateList.Dispose();
 			}
-			CostingStringLists.CostingCurrencyStringList mCurrencies = this.mCurrencies;
 			if (mCurrencies != null)
 			{
 				mCurrencies.Dispose();
 			}
-			CostingStringLists.OpenCostingYearStringList mFromYears = this.mFromYears;
 			if (mFromYears != null)
 			{
 				mFromYears.Dispose();
@@ -131,15 +126,13 @@ namespace VManualPost
 			{
 				iDisposable.Dispose();
 			}
-			Nomledger.DBCostingSplitState mSplitState = this.mSplitState;
 			if (mSplitState != null)
 			{
 				mSplitState.Dispose();
 			}
-			IDisposable message = mMessage as IDisposable;
-			if (message != null)
+			if (mMessage != null)
 			{
-				message.Dispose();
+				mMessage.Dispose();
 			}
 		}
 
@@ -208,24 +201,18 @@ namespace VManualPost
 			// fields are filled; in every other case both are set to the current time.
 			if (!mController.SequenceHasData())
 			{
-				BasicCostingWrapper.ActCostingTransaction transaction = this.mBo;
-				DateTime now = DateTime.Now;
-				transaction.TransactionDate = now;
-				now = DateTime.Now;
-				transaction.DocumentDate = now;
+				mBo.TransactionDate = DateTime.Now;
+				mBo.DocumentDate = DateTime.Now;
 			}
 			else if (!string.IsNullOrEmpty(mFrame.VDateFieldTransaction.Text) && !string.IsNullOrEmpty(mFrame.VDateFieldDoc.Text))
 			{
-				mBo.TransactionDate = (DateTime)mFrame.VDateFieldTransaction.GetDate();
-				mBo.DocumentDate = (DateTime)mFrame.VDateFieldDoc.GetDate();
+				mBo.TransactionDate = mFrame.VDateFieldTransaction.GetDate();
+				mBo.DocumentDate = mFrame.VDateFieldDoc.GetDate();
 			}
 			else
 			{
-				BasicCostingWrapper.ActCostingTransaction transaction = this.mBo;
-				DateTime now = DateTime.Now;
-				transaction.TransactionDate = now;
-				now = DateTime.Now;
-				transaction.DocumentDate = now;
+				mBo.TransactionDate = DateTime.Now;
+				mBo.DocumentDate = DateTime.Now;
 			}
 			mBo.ReferenceNumber = "";
 			mBo.SequenceNumber = "";
@@ -340,7 +327,7 @@ namespace VManualPost
 			mFrame.VDateFieldDoc.Text = mFrame.VDateFieldTransaction.Text;
 			try
 			{
-				mSplitState.SetDate((DateTime)mFrame.VDateFieldTransaction.GetDate());
+				mSplitState.SetDate(mFrame.VDateFieldTransaction.GetDate());
 			}
 			catch (BaseWrapper.VException vexception)
 			{
@@ -413,7 +400,7 @@ namespace VManualPost
 				mPlanVariants.Dispose();
 			mPlanVariants = new CostingStringLists.PlanVariantStringList(mController.GetCurrentCompany(), year);
 			mFrame.AreaTypeComboBox.Items.Clear();
-			mFrame.AreaTypeComboBox.Items.AddRange(((VarCom10.TTntStringList)mAreaTypes).Strings.ToArray());
+			mFrame.AreaTypeComboBox.Items.AddRange(mAreaTypes.Strings.ToArray());
 			// Index 2 is removed only when standard costs are off, and index 1 only when there are
 			// no plan variants. Removing the higher index first keeps the lower index pointing at
 			// the right item.
@@ -426,7 +413,7 @@ namespace VManualPost
 				mFrame.AreaTypeComboBox.Items.RemoveAt(1);
 			}
 			mFrame.PlanVariantComboBox.Items.Clear();
-			mFrame.PlanVariantComboBox.Items.AddRange(((VarCom10.TTntStringList)mPlanVariants).Strings.ToArray());
+			mFrame.PlanVariantComboBox.Items.AddRange(mPlanVariants.Strings.ToArray());
 			// The plan variant box is set only when there are variants, since index 0 would be
 			// out of range on an empty list.
 			mFrame.AreaTypeComboBox.SelectedIndex = 0;
@@ -588,7 +575,7 @@ namespace VManualPost
 				// The date is read before the text is checked. If the field is empty it is set to
 				// now. mIsSetTransactionDate is true only when the value differs from the cached
 				// one, so callers can tell whether anything changed.
-				DateTime enteredDate = (DateTime)mFrame.VDateFieldTransaction.GetDate();
+				DateTime enteredDate = mFrame.VDateFieldTransaction.GetDate();
 				if (string.IsNullOrEmpty(mFrame.VDateFieldTransaction.Text))
 				{
 					mIsSetTransactionDate = true;
