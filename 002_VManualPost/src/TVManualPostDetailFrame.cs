@@ -877,7 +877,7 @@ namespace VManualPost
         {
             IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::TVManualPostDetailFrame::PlanVariantComboBoxChange");
 
-            if (mState != null) ((VarCom10.VState)mState).EnableSave();
+            if (mState != null) mState.EnableSave();
         }
         /// <summary>
         /// Save is enabled before AreaComboBoxChange runs, so the area change logic sees the frame
@@ -889,7 +889,7 @@ namespace VManualPost
 
             if (mState != null)
             {
-                ((VarCom10.VState)mState).EnableSave();
+                mState.EnableSave();
                 mState.AreaComboBoxChange();
             }
         }
@@ -897,7 +897,7 @@ namespace VManualPost
         {
             IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::TVManualPostDetailFrame::YearComboBoxChange");
 
-            if (mState != null) ((VarCom10.VState)mState).EnableSave();
+            if (mState != null) mState.EnableSave();
         }
         private void PercentCheckBoxClick(System.Object Sender, EventArgs e)
         {
@@ -935,7 +935,7 @@ namespace VManualPost
             if (mState != null)
             {
                 mState.SeqNoChanged();
-                ((VarCom10.VState)mState).EnableSave();
+                mState.EnableSave();
             }
         }
         /// <summary>
@@ -949,14 +949,14 @@ namespace VManualPost
             if (mState != null)
             {
                 mState.RefNoChanged();
-                ((VarCom10.VState)mState).EnableSave();
+                mState.EnableSave();
             }
         }
         private void VDateFieldDocChange(System.Object Sender, EventArgs e)
         {
             IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::TVManualPostDetailFrame::VDateFieldDocChange");
 
-            if (mState != null) ((VarCom10.VState)mState).EnableSave();
+            if (mState != null) mState.EnableSave();
         }
         /// <summary>
         /// The transaction date has a separate Leave handler, so work in TransactionDateFieldExit
@@ -972,7 +972,7 @@ namespace VManualPost
         {
             IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::TVManualPostDetailFrame::VDateFieldTransactionChange");
 
-            if (mState != null) ((VarCom10.VState)mState).EnableSave();
+            if (mState != null) mState.EnableSave();
         }
 
         private void CostingSplitPanel1_Enter(object sender, EventArgs e)
