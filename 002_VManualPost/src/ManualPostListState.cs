@@ -422,11 +422,11 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
 
         /** Dispose-Funktion für das C#-Objekt. */
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
                 // On a disposing call, ReleaseResources runs inside try so that base.Dispose(true)
                 // still runs if releasing one of the members throws.
-                if (A_0)
+                if (disposing)
                 {
                         try
                         {
@@ -1220,10 +1220,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         public void CopyData()
         {
                 VDate refdate = null;
-                VDate varofdate = null;
+                VDate seqdate = null;
                 int i;
                 uint counter;
-                bool wasChanged;
+                bool hasUnfinished;
                 List<ActCostingTransaction> actTransactions = null;
                 VWaitCursor wc = null;
                 VException ve = null;
@@ -1241,7 +1241,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
 
                 mDialog.SetCompany(mController.GetCurrentCompany());
 
-                wasChanged = false;
+                hasUnfinished = false;
                 if (mDialog.ShowDialog() == DialogResult.OK)
                 {
                     using (wc = new VWaitCursor())
@@ -1265,8 +1265,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                                             // Unfinished entries are never copied; if any checked
                                             // entry is unfinished, a warning is shown after the
                                             // copy.
-                                            if (!wasChanged && GetSelected().IsUnfinished)
-                                                wasChanged = true;
+                                            if (!hasUnfinished && GetSelected().IsUnfinished)
+                                                hasUnfinished = true;
 
                                             if (!GetSelected().IsUnfinished)
                                             {
@@ -1286,20 +1286,20 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
 
                                         try
                                         {
-                                            mDialog.GetSeqDate(ref varofdate);
+                                            mDialog.GetSeqDate(ref seqdate);
 
                                             try
                                             {
                                                 // The copy is one call for the whole list, run on
                                                 // the selected entry with the target dates, numbers,
                                                 // area, plan variant, year and note from the dialog.
-                                                GetSelected().CopyActCostingTransactionData(actTransactions, (DateTime)varofdate.ToDateTime(), (DateTime)refdate.ToDateTime(),  mDialog.GetReferenceNum(), 
+                                                GetSelected().CopyActCostingTransactionData(actTransactions, (DateTime)seqdate.ToDateTime(), (DateTime)refdate.ToDateTime(),  mDialog.GetReferenceNum(), 
                                                     mDialog.GetSequenceNum(), mDialog.GetSelectedArea(), mDialog.GetOidSelectedPlanVariant(), mDialog.GetOidSelectedYear(), mDialog.GetNote());
 
                                         }
                                         finally
                                         {
-                                                    varofdate.Dispose();
+                                                    seqdate.Dispose();
                                                 }
                                         }
                                         finally
@@ -1314,7 +1314,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                                         mController.ShowException(ve);
                                 }                    
 
-                                if ( wasChanged )
+                                if ( hasUnfinished )
                                 {
                                         TVMessageDialog.MessageDlg(mMessages.Strings[15], MessageBoxIcon.Exclamation, MessageBoxButtons.OK, 0);
                                 }
