@@ -454,7 +454,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             if (mAreaTypes != null) mAreaTypes.Dispose();
             if (mPlanVariants != null) mPlanVariants.Dispose();
             if (mStateList != null) mStateList.Dispose();
-            if (mMessages is IDisposable) ((IDisposable)mMessages).Dispose();
+            if (mMessages != null) mMessages.Dispose();
             // mUserStringList is disposed only when mDeleteUser is set; otherwise this state does
             // not dispose it.
             if (mDeleteUser) if (mUserStringList != null) mUserStringList.Dispose();
@@ -684,14 +684,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
          */
         public override ActCostingTransactionCallback GetCallback()
         {
-            ActCostingTransactionCallback cb = null;
-
             SortCallback();
 
             // The list is filtered by the current filter and by the current company.
-            cb = ActCostingTransaction.GetActCostingTransactionDatasWithFilter(GetFilter(), mController.GetCurrentCompany().ObjectID);
-
-            return cb;
+            return ActCostingTransaction.GetActCostingTransactionDatasWithFilter(GetFilter(), mController.GetCurrentCompany().ObjectID);
         }
 
         /**
@@ -711,7 +707,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             List<int> containerRows = null;
             long counter = 0;
             VWaitCursor wc = null;
-            VException ve = null;
             int z = 0;
             int i = 0;
             bool askdeleteSave = false;
@@ -777,8 +772,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                             }
                             catch ( VException e )
                             {
-                                ve = e;
-                                mController.ShowException( ve );
+                                mController.ShowException( e );
                             break;
                             }                    
                     }
@@ -911,8 +905,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
          */
         public override void NextState(int stateId)
         {
-            VException ve = null;
-
             // Leaving backwards from a batch with no transactions deletes that batch; a failure is
             // shown and navigation still goes on.
             if (stateId == StateNavigation.PREVIOUS_STATE)
@@ -926,9 +918,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                     }
                     catch (VException e)
                     {
-                        ve = e;
-
-                        mController.ShowException(ve);
+                        mController.ShowException(e);
                     }
                 }
             }
@@ -1146,7 +1136,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             uint counter = 0;
             int i = 0;
             VWaitCursor wc = null;
-            VException ve = null;
             bool saveAsk = false;
             string messageText = null;
 
@@ -1197,8 +1186,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                         }
                         catch ( VException e )
                         {
-                            ve = e;
-                            mController.ShowException( ve );
+                            mController.ShowException( e );
                                 // The first failing save stops the loop; entries already posted
                                 // stay posted.
                                 break;
@@ -1226,7 +1214,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                 bool hasUnfinished;
                 List<ActCostingTransaction> actTransactions = null;
                 VWaitCursor wc = null;
-                VException ve = null;
                 string messageText = null;
 
                 if (!IsValid())
@@ -1293,7 +1280,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                                                 // The copy is one call for the whole list, run on
                                                 // the selected entry with the target dates, numbers,
                                                 // area, plan variant, year and note from the dialog.
-                                                GetSelected().CopyActCostingTransactionData(actTransactions, (DateTime)seqdate.ToDateTime(), (DateTime)refdate.ToDateTime(),  mDialog.GetReferenceNum(), 
+                                                GetSelected().CopyActCostingTransactionData(actTransactions, seqdate.ToDateTime(), refdate.ToDateTime(),  mDialog.GetReferenceNum(), 
                                                     mDialog.GetSequenceNum(), mDialog.GetSelectedArea(), mDialog.GetOidSelectedPlanVariant(), mDialog.GetOidSelectedYear(), mDialog.GetNote());
 
                                         }
@@ -1309,9 +1296,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                                 }
                                 catch (VException e)
                                 {
-                                        ve = e;
-
-                                        mController.ShowException(ve);
+                                        mController.ShowException(e);
                                 }                    
 
                                 if ( hasUnfinished )
@@ -1386,7 +1371,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             CostUnitFilter costUnitFilter = null;
             DialogResult result = DialogResult.Cancel;
             CompanyShort co = null;
-            VException ve = null;
 
             result = DialogResult.Cancel;
             costUnitFilter = null;
@@ -1417,8 +1401,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             }
             catch (VException e)
             {
-                ve = e;
-                LoadExceptionHandler(ve);
+                LoadExceptionHandler(e);
             }
 
             if (result == DialogResult.OK)
@@ -1444,7 +1427,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             CostUnitFilter costUnitFilter = null;
             DialogResult result = DialogResult.Cancel;
             CompanyShort co = null;
-            VException ve = null;
 
             result = DialogResult.Cancel;
             costUnitFilter = null;
@@ -1474,8 +1456,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             }
             catch (VException e)
             {
-                ve = e;
-                LoadExceptionHandler(ve);
+                LoadExceptionHandler(e);
             }
 
             if (result == DialogResult.OK)
@@ -1499,7 +1480,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             CostCentreBaseFilter costCentreFilter = null;
             DialogResult dialogResult = DialogResult.Cancel;
             CompanyShort co = null;
-            VException ve = null;
 
             costCentreFilter = null;
 
@@ -1532,8 +1512,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             }
             catch (VException e)
             {
-                ve = e;
-                LoadExceptionHandler(ve);
+                LoadExceptionHandler(e);
             }
 
             // Only an OK result replaces the stored cost centre and the field text.
@@ -1566,7 +1545,6 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             CostCentreBaseFilter costCentreFilter = null;
             DialogResult dialogResult = DialogResult.Cancel;
             CompanyShort co = null;
-            VException ve = null;
 
             costCentreFilter = null;
 
@@ -1597,8 +1575,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             }
             catch (VException e)
             {
-                ve = e;
-                LoadExceptionHandler(ve);
+                LoadExceptionHandler(e);
             }
 
             if (dialogResult == DialogResult.OK)
@@ -1934,12 +1911,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
          */
         public ActCostingTransaction GetPreviousTransaction()
         {
-            int null_value = 0;
-
             // Returns null when the list is empty, the first entry's amount is zero or the first
             // entry is new. Otherwise a new entry at the end is skipped: with 3 entries and the
             // last new, entry 1 is returned.
-            if (mBos == null || mBos.Count == 0 || (decimal) null_value == GetPos(0).Amount || GetPos(0).IsNew())
+            if (mBos == null || mBos.Count == 0 || GetPos(0).Amount == 0 || GetPos(0).IsNew())
                 return null;
 
             if (GetPos(mBos.Count - 1).IsNew())
@@ -1954,10 +1929,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
          */
         public ActCostingTransaction GetFirstTransaction()
         {
-            int null_value = 0;
-
             // Returns null when the list is empty or the first entry's amount is zero.
-            if (mBos == null || mBos.Count == 0 || (decimal) null_value == GetPos(0).Amount)
+            if (mBos == null || mBos.Count == 0 || GetPos(0).Amount == 0)
                 return null;
             else
                 return GetPos(0);
