@@ -946,7 +946,7 @@ namespace VManualPost
 		    this.PeriodToVComboBox.Size = new System.Drawing.Size(120, 21);
 		    this.PeriodToVComboBox.TabIndex = 5;
 		    this.PeriodToVComboBox.VItems = null;
-		    this.PeriodToVComboBox.SelectionChangeCommitted += new System.EventHandler(this.Perio);
+		    this.PeriodToVComboBox.SelectionChangeCommitted += new System.EventHandler(this.PeriodToVComboBoxChange);
 		    // 
 		    // PeriodFromComboBox
 		    // 
@@ -2020,7 +2020,7 @@ namespace VManualPost
 			}
 		}
 
-		private void Perio(object Sender, System.EventArgs e)
+		private void PeriodToVComboBoxChange(object Sender, System.EventArgs e)
 		{
 			if(mState != null)
 			{
