@@ -400,11 +400,6 @@ namespace VManualPost
 		GetCallback()
 		{
 			ActCostingBatchCallback callback;
-			ActCostingBatchFilter filter = null;
-			
-			// This filter object is built but not passed on; the call below uses base.GetFilter()
-			// directly.
-			filter = new ActCostingBatchFilter(base.GetFilter());
 			
 			callback = ActCostingBatch.GetCostingBatchDatasWithFilter(base.GetFilter(), this.mController.GetCurrentCompany().ObjectID);
 			return callback;
