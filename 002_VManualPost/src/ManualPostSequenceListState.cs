@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Windows.Forms;
 
-using Forms = System.Windows.Forms;
-
 using Priravio = BaseWrapper.Priravio;
 using VDocumentController = VarCom10.VDocumentController;
 using StateNavigation = VarCom10.StateNavigation;
@@ -105,63 +103,29 @@ namespace VManualPost
 				this.IsWritingTranslation();
 			}
 			
-			GridHelper gridHelper = this.mGridHelper;
-			
-			{
-				if (gridHelper != null)
-					gridHelper.Dispose();
-			}
-			
-			CostingStringLists.ActCostingStateEnumStringList stateList = this.mStateList;
-			
-			{
-				if (stateList != null)
-					stateList.Dispose();
-			}
-			
-			CostingStringLists.ActCostingBatchStateEnumStringList batchStateList = this.mStateBatchList;
-			
-			{
-				if (batchStateList != null)
-					batchStateList.Dispose();
-			}
-			
-			{
-				
-				IDisposable messages;
-				
-				{
-					messages = this.mMessages as IDisposable;
-				}
-				
-				{
-					if (messages != null)
-						messages.Dispose();
-				}
-			}
-			
-			CostingStringLists.ActCostingTypeEnumStringListSmall sourceList = this.mSourceStringList;
-			
-			{
-				if (sourceList != null)
-					sourceList.Dispose();
-			}
+			if (this.mGridHelper != null)
+				this.mGridHelper.Dispose();
+			if (this.mStateList != null)
+				this.mStateList.Dispose();
+			if (this.mStateBatchList != null)
+				this.mStateBatchList.Dispose();
+			if (this.mMessages != null)
+				this.mMessages.Dispose();
+			if (this.mSourceStringList != null)
+				this.mSourceStringList.Dispose();
 			
 			// The user list is disposed only when this state owns it.
 			if (this.mDeleteUser)
 			{
-				FrameworkStringLists.UserStringList userList = this.mUserStringList;
-				
-				if (userList != null)
-					userList.Dispose();
+				if (this.mUserStringList != null)
+					this.mUserStringList.Dispose();
 			}
 		}
 		
 		public override VarCom10.TVTranslator
 		GetTranslator()
 		{
-			VarCom10.TVTranslator translator = this.mFrame.ListTranslator;
-			return translator;
+			return this.mFrame.ListTranslator;
 		}
 		
 		public override void
@@ -170,7 +134,7 @@ namespace VManualPost
 			string userCode = "";
 			
 			this.mFrame.SetState(this);
-			this.mGrid.SetState((VarCom10.VBaseListState)this);
+			this.mGrid.SetState(this);
 			// When remote-controlled, the list is reloaded for the given batch number using the
 			// first user and batch-state entries. Otherwise it starts with the current user and
 			// batch-state index 2.
@@ -237,18 +201,7 @@ namespace VManualPost
 					this.mGrid.SetCellValue(0, this.mPos, false);
 					this.mGrid.SetCellValue(1, this.mPos, batch.OidBatchIndex);
 					this.mGrid.SetCellValue(2, this.mPos, batch.CreatedBy);
-					
-					{
-						
-						DateTime sequenceDate;
-						
-						{
-							sequenceDate = batch.SequenceDate;
-						}
-						
-						this.mGrid.SetCellValue(3, this.mPos, sequenceDate);
-					}
-					
+					this.mGrid.SetCellValue(3, this.mPos, batch.SequenceDate);
 					this.mGrid.SetCellValue(4, this.mPos, batch.IsUnfinished);
 					this.mGrid.SetCellValue(5, this.mPos, batch.IsClosed);
 					this.mGrid.SetCellValue(6, this.mPos, batch.IsFromInput);
@@ -299,7 +252,6 @@ namespace VManualPost
 		{
 			List<int> selectedRows = null;
 			string progressText = "";
-			BaseWrapper.VException exception = null;
 			int i, j;
 			uint deletedCount;
 			VWaitCursor waitCursor = null;
@@ -357,9 +309,7 @@ namespace VManualPost
 					}
 					catch (VException ex)
 					{
-						exception = ex;
-						
-						this.mController.ShowException(exception);
+						this.mController.ShowException(ex);
 						
 						// The first failing batch stops the loop. Batches earlier in the loop stay
 						// deleted, and the count shown afterwards includes only those that
@@ -392,17 +342,13 @@ namespace VManualPost
 		public override string
 		GetId()
 		{
-			string id = STATE_ID;
-			return id;
+			return STATE_ID;
 		}
 		
 		public override ActCostingBatchCallback
 		GetCallback()
 		{
-			ActCostingBatchCallback callback;
-			
-			callback = ActCostingBatch.GetCostingBatchDatasWithFilter(base.GetFilter(), this.mController.GetCurrentCompany().ObjectID);
-			return callback;
+			return ActCostingBatch.GetCostingBatchDatasWithFilter(base.GetFilter(), this.mController.GetCurrentCompany().ObjectID);
 		}
 		
 		public override void
@@ -474,8 +420,7 @@ namespace VManualPost
 		public override bool
 		IsCompanySelectable()
 		{
-			bool selectable = true;
-			return selectable;
+			return true;
 		}
 		
 		public override void
@@ -534,15 +479,7 @@ namespace VManualPost
 		public bool
 		BosIsNull()
 		{
-			int isNull;
-			
-			if (this.mBos == null)
-				isNull = 1;
-			else
-				isNull = 0;
-			
-			bool result = isNull != 0;
-			return result;
+			return this.mBos == null;
 		}
 		
 		public void
@@ -564,7 +501,6 @@ namespace VManualPost
 			uint closedCount = 0;
 			bool hasUnfinished = false;
 			string progressText = "";
-			BaseWrapper.VException exception = null;
 			int i;
 			VWaitCursor waitCursor = null;
 			
@@ -588,18 +524,7 @@ namespace VManualPost
 				waitCursor = newCursor;
 				
 				this.InitProgressBar(false);
-				
-				{
-					
-					Forms.Control frame;
-					
-					
-					frame = this.mFrame;
-					
-					{
-						frame.Refresh();
-					}
-				}
+				this.mFrame.Refresh();
 				
 				closedCount = 0;
 				hasUnfinished = false;
@@ -638,9 +563,7 @@ namespace VManualPost
 						}
 						catch (VException ex)
 						{
-							exception = ex;
-							
-							this.mController.ShowException(exception);
+							this.mController.ShowException(ex);
 							
 							break;
 						}
@@ -670,7 +593,6 @@ namespace VManualPost
 		{
 			uint openedCount = 0;
 			string progressText = "";
-			BaseWrapper.VException exception = null;
 			int i;
 			VWaitCursor waitCursor = null;
 			
@@ -692,18 +614,7 @@ namespace VManualPost
 				waitCursor = newCursor;
 				
 				this.InitProgressBar(false);
-				
-				{
-					
-					Forms.Control frame;
-					
-					
-					frame = this.mFrame;
-					
-					{
-						frame.Refresh();
-					}
-				}
+				this.mFrame.Refresh();
 				
 				openedCount = 0;
 				
@@ -725,9 +636,7 @@ namespace VManualPost
 						}
 						catch (VException ex)
 						{
-							exception = ex;
-							
-							this.mController.ShowException(exception);
+							this.mController.ShowException(ex);
 							
 							break;
 						}
@@ -773,15 +682,7 @@ namespace VManualPost
 		public bool
 		HasData()
 		{
-			int hasData;
-			
-			if (this.mBos != null && this.mBos.Count != 0)
-				hasData = 1;
-			else
-				hasData = 0;
-			
-			bool result = hasData != 0;
-			return result;
+			return this.mBos != null && this.mBos.Count != 0;
 		}
 		
 		public string
