@@ -107,8 +107,6 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
         this.components = new System.ComponentModel.Container();
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = null;
         System.ComponentModel.ComponentResourceManager resources = null;
-        System.Windows.Forms.ToolStripItem[] toolStripToAdd = null;
-        System.Windows.Forms.DataGridViewColumn[] columnsToAdd = null;
         dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
         resources = new System.ComponentModel.ComponentResourceManager(typeof(VManualPost.TVManualPostSequenceListFrame));
         this.Panel_Aligner = new VarCom10.TVPanel();
@@ -206,7 +204,7 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
         this.Grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         this.Grid.ColumnHidden = ((System.Collections.Specialized.StringCollection)(resources.GetObject("Grid.ColumnHidden")));
         this.Grid.ColumnHide = ((System.Collections.Specialized.StringCollection)(resources.GetObject("Grid.ColumnHide")));
-        columnsToAdd = new System.Windows.Forms.DataGridViewColumn[] {
+        this.Grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Grid_COL_SELECT,
             this.Grid_COL_BATCH_NO,
             this.Grid_COL_USER,
@@ -214,8 +212,7 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
             this.Grid_COL_UNFINISHED,
             this.Grid_COL_CLOSED,
             this.Grid_COL_FROM_INPUT,
-            this.Grid_COL_DESCRIPTION};
-        this.Grid.Columns.AddRange(columnsToAdd);
+            this.Grid_COL_DESCRIPTION});
         this.Grid.ContextMenuStrip = this.TablePopupMenu;
         this.Grid.Dock = System.Windows.Forms.DockStyle.Fill;
         this.Grid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
@@ -286,7 +283,7 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
         // 
         // TablePopupMenu
         // 
-        toolStripToAdd = new System.Windows.Forms.ToolStripItem[] {
+        this.TablePopupMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.New1,
             this.Detail1,
             this.Delete1,
@@ -297,8 +294,7 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
             this.toolStripSeparator1,
             this.SelectAllAction1,
             this.UnSelectAllAction1,
-            this.ReverseAllAction1};
-        this.TablePopupMenu.Items.AddRange(toolStripToAdd);
+            this.ReverseAllAction1});
         this.TablePopupMenu.Name = "TablePopupMenu";
         this.TablePopupMenu.ShowImageMargin = false;
         this.TablePopupMenu.Size = new System.Drawing.Size(145, 214);
