@@ -22,21 +22,20 @@ namespace VManualPost
 
 		public virtual object[] DoCommand(object[] args)
 		{
-			if (((object)mManualPostSequenceListState != null) && ((object)mManualPostController != null))
+			if ((mManualPostSequenceListState != null) && (mManualPostController != null))
 			{
 				// Remote callers pass at least four arguments in this order: batch number, cost
 				// centre, type, and costing OID. Fewer than four, or a null element, throws before
 				// any state changes. Arguments 1 and 2 are read but not used further here.
-				mManualPostController.mBatchNumber = (string) args[0].ToString();
-				string kostenstelle = (string) args[1].ToString();
-				string vaType = (string) args[2].ToString();
-				mManualPostController.mOidActCosting = (string) args[3].ToString();
+				mManualPostController.mBatchNumber = args[0].ToString();
+				string kostenstelle = args[1].ToString();
+				string vaType = args[2].ToString();
+				mManualPostController.mOidActCosting = args[3].ToString();
 				// Set this before the sequence list initializes, so later code can tell it is
 				// running remotely. CompanySelectionChanged checks this flag and skips the
 				// open-batch prompt while it is set.
 				mManualPostController.mIsRemoteControl = true;
-				DateTime vul = (System.DateTime) System.DateTime.Now;
-				mManualPostController.mDate = (System.DateTime) vul;
+				mManualPostController.mDate = DateTime.Now;
 				mManualPostSequenceListState.Initialize();
 				// The costing setup for the current company is written back with
 				// IsCostingBookingWithDialog set to true. This persists beyond the remote call and
@@ -46,8 +45,7 @@ namespace VManualPost
 				vsetup.Commit(mManualPostController.GetCurrentCompany().ObjectID);
 			}
 			// The remote caller always gets null back, whether or not the command ran.
-			object[] vret = (System.Object[]) null;
-			return (System.Object[])vret;
+			return null;
 		}
 
 		public bool IsSaveActionEnabled()
@@ -55,14 +53,13 @@ namespace VManualPost
 			bool enabled;
 			if ((mManualPostDetailState != null && mManualPostDetailState.IsCurrentState()))
 			{
-				enabled = (bool) mManualPostDetailState.SaveActionEnabled();
+				enabled = mManualPostDetailState.SaveActionEnabled();
 			}
 			else
 			{
 				enabled = false;
 			}
-			bool vretVal = enabled;
-			return vretVal;
+			return enabled;
 		}
 
 		/// <summary>
@@ -96,9 +93,9 @@ namespace VManualPost
 			}
 			// mManualPostDetailState is dereferenced here before the null check below, so this
 			// handler assumes Initialize has run.
-			if (!(bool) mManualPostDetailState.FocusEdit())
+			if (!mManualPostDetailState.FocusEdit())
 			{
-				if (((object)mManualPostDetailState != null) && mManualPostDetailState.IsCurrentState())
+				if ((mManualPostDetailState != null) && mManualPostDetailState.IsCurrentState())
 				{
 					// The numeric-pad plus key saves the entry, but only when no edit control has
 					// focus. Otherwise the plus sign is typed into the field.
@@ -126,8 +123,7 @@ namespace VManualPost
 
 		public override VDocumentController GetDocumentController()
 		{
-			VDocumentController vGetDocumentController = mManualPostController;
-			return vGetDocumentController;
+			return mManualPostController;
 		}
 
 		/// <summary>
@@ -136,7 +132,6 @@ namespace VManualPost
 		/// </summary>
 		public override void Initialize()
 		{
-			BaseWrapper.VException vException = null;
 			mManualPostController = new ManualPostController(this);
 			mManualPostSequenceListState = new ManualPostSequenceListState(VManualPostSequenceListFrame1, mManualPostController);
 			mManualPostListState = new ManualPostListState(VManualPostListFrame1, mManualPostController, mManualPostSequenceListState);
@@ -160,10 +155,7 @@ namespace VManualPost
 			}
 			catch (BaseWrapper.VException exception)
 			{
-				{
-					vException = exception;
-					GetDocumentController().ShowException(vException);
-				}
+				GetDocumentController().ShowException(exception);
 			} // catch
 			VManualPostDetailFrame1.SetState(mManualPostDetailState);
 			VManualPostListFrame1.SetState(mManualPostListState);
@@ -177,29 +169,29 @@ namespace VManualPost
 		{
 			if ((mManualPostController != null))
 			{
-				FirmaComboBox.Visible = (bool) mManualPostController.IsCompanySelectionEnabled();
-				ToolButton2.Visible = (bool) mManualPostController.IsCompanySelectionEnabled();
-				FirmaComboBox.Enabled = (bool) mManualPostController.IsCompanySelectable();
-				SetReload((bool) mManualPostController.IsReloadable());
-				SetDetail((bool) mManualPostController.IsStateEnabled(VarCom10.StateNavigation.NEXT_STATE));
-				SetBack((bool) mManualPostController.IsStateEnabled(VarCom10.StateNavigation.PREVIOUS_STATE));
-				SetNext((bool) !mManualPostController.IsLastItem());
-				SetPrevious((bool) !mManualPostController.IsFirstItem());
-				SetLast((bool) !mManualPostController.IsLastItem());
-				SetFirst((bool) !mManualPostController.IsFirstItem());
-				SetSave((bool) mManualPostController.IsSaveable());
-				SetNew((bool) mManualPostController.IsCreateable());
-				SetDelete((bool) mManualPostController.IsDeleteable());
+				FirmaComboBox.Visible = mManualPostController.IsCompanySelectionEnabled();
+				ToolButton2.Visible = mManualPostController.IsCompanySelectionEnabled();
+				FirmaComboBox.Enabled = mManualPostController.IsCompanySelectable();
+				SetReload(mManualPostController.IsReloadable());
+				SetDetail(mManualPostController.IsStateEnabled(VarCom10.StateNavigation.NEXT_STATE));
+				SetBack(mManualPostController.IsStateEnabled(VarCom10.StateNavigation.PREVIOUS_STATE));
+				SetNext(!mManualPostController.IsLastItem());
+				SetPrevious(!mManualPostController.IsFirstItem());
+				SetLast(!mManualPostController.IsLastItem());
+				SetFirst(!mManualPostController.IsFirstItem());
+				SetSave(mManualPostController.IsSaveable());
+				SetNew(mManualPostController.IsCreateable());
+				SetDelete(mManualPostController.IsDeleteable());
 			}
 			// Saving unfinished work is offered only while the batch is not closed and the detail
 			// state itself allows saving.
 			MASaveActionUnfinished.Enabled = ((mManualPostSequenceListState == null) || !mManualPostSequenceListState.IsClosed()) && IsSaveActionEnabled();
 			StopAction.Enabled = IsEnableStopAction();
-			SearchAction.Enabled = ((bool) ((mManualPostListState != null) && mManualPostListState.IsCurrentState() && !(bool) mManualPostListState.mSearchMode)) || 
-			((bool) ((mManualPostSequenceListState != null) && mManualPostSequenceListState.IsCurrentState()));
-			BatchAction.Enabled = ((bool) ((mManualPostListState != null) && mManualPostListState.IsCurrentState() && (bool) mManualPostListState.mSearchMode));
-			ClearFilterAction.Enabled = ((bool) ((mManualPostListState != null) && mManualPostListState.IsCurrentState() && (bool) mManualPostListState.mSearchMode)) || 
-			((bool) ((mManualPostSequenceListState != null) && mManualPostSequenceListState.IsCurrentState()));
+			SearchAction.Enabled = ((mManualPostListState != null) && mManualPostListState.IsCurrentState() && !mManualPostListState.mSearchMode) || 
+			((mManualPostSequenceListState != null) && mManualPostSequenceListState.IsCurrentState());
+			BatchAction.Enabled = (mManualPostListState != null) && mManualPostListState.IsCurrentState() && mManualPostListState.mSearchMode;
+			ClearFilterAction.Enabled = ((mManualPostListState != null) && mManualPostListState.IsCurrentState() && mManualPostListState.mSearchMode) || 
+			((mManualPostSequenceListState != null) && mManualPostSequenceListState.IsCurrentState());
 		}
 
 		public override void SetActivePageIndex(int index)
@@ -211,7 +203,7 @@ namespace VManualPost
 		{
 			if ((components) != null)
 			{
-				((System.ComponentModel.IContainer)(components)).Dispose();
+				components.Dispose();
 			}
 			return;
 		}
@@ -237,17 +229,12 @@ namespace VManualPost
 
 		protected bool ShowOpenBatchDialog()
 		{
-			VarCom10.TTntStringList vstString = null;
-			vstString = (VarCom10.TTntStringList) VTranslatableStringListManager.GetManager().GetTransactionStringList();
+			VarCom10.TTntStringList vstString = VTranslatableStringListManager.GetManager().GetTransactionStringList();
 			if (VarCom10.TVMessageDialog.MessageDlg(vstString.Strings[0], MessageBoxIcon.Question, MessageBoxButtons.YesNo, 0) == DialogResult.Yes)
 			{
-				bool vret = true;
-				return (bool)vret;
+				return true;
 			}
-			{
-				bool vret = false;
-				return (bool)vret;
-			}
+			return false;
 		}
 
 		/// <summary>
@@ -259,7 +246,6 @@ namespace VManualPost
 		protected void CheckForOpenBatches()
 		{
 			BaseWrapper.CompanyShort IACompany = null;
-			BaseWrapper.VException vException = null;
 			BasicCostingWrapper.CostingSetup vsetup = null;
 			string vuser = null;
 			BasicCostingWrapper.ActCostingTypeEnum vTransactionType;
@@ -269,7 +255,7 @@ namespace VManualPost
 				return;
 			using (VarCom10.VWaitCursor vWaitCursor = new VarCom10.VWaitCursor())
 			{
-				IACompany = (BaseWrapper.CompanyShort) GetDocumentController().GetCurrentCompany();
+				IACompany = GetDocumentController().GetCurrentCompany();
 				if ((IACompany != null))
 				{
 					try
@@ -315,8 +301,7 @@ namespace VManualPost
 					}
 					catch (BaseWrapper.VException exception)
 					{
-						vException = exception;
-						GetDocumentController().ShowException(vException);
+						GetDocumentController().ShowException(exception);
 					} // catch
 				} // if
 			} // using
@@ -329,19 +314,18 @@ namespace VManualPost
 			// action is disabled.
 			if ((mManualPostSequenceListState != null) && mManualPostSequenceListState.IsCurrentState())
 			{
-				enable = (bool) mManualPostSequenceListState.IsStopActionEnabled();
+				enable = mManualPostSequenceListState.IsStopActionEnabled();
 			}
 			else
 				if ((mManualPostListState != null) && mManualPostListState.IsCurrentState())
 			{
-				enable = (bool) mManualPostListState.IsStopActionEnabled();
+				enable = mManualPostListState.IsStopActionEnabled();
 			}
 			else
 			{
 				enable = false;
 			}
-			bool vretVal = enable;
-			return vretVal;
+			return enable;
 		}
 	}
 }
