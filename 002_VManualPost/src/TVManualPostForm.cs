@@ -245,7 +245,7 @@ namespace VManualPost
 		/// </summary>
 		protected void CheckForOpenBatches()
 		{
-			BaseWrapper.CompanyShort IACompany = null;
+			BaseWrapper.CompanyShort company = null;
 			BasicCostingWrapper.CostingSetup vsetup = null;
 			string vuser = null;
 			BasicCostingWrapper.ActCostingTypeEnum vTransactionType;
@@ -255,8 +255,8 @@ namespace VManualPost
 				return;
 			using (VarCom10.VWaitCursor vWaitCursor = new VarCom10.VWaitCursor())
 			{
-				IACompany = GetDocumentController().GetCurrentCompany();
-				if ((IACompany != null))
+				company = GetDocumentController().GetCurrentCompany();
+				if ((company != null))
 				{
 					try
 					{
@@ -264,7 +264,7 @@ namespace VManualPost
 						vTransactionType = BasicCostingWrapper.ActCostingTypeEnum.CoordinatedActProduction;
 						// Only coordinated production batches belonging to the logged-in user
 						// count here. FormCloseQuery uses the same check.
-						if (BasicCostingWrapper.ActCostingBatch.ExistOpenCostingBatches(IACompany.ObjectID, vTransactionType, vuser))
+						if (BasicCostingWrapper.ActCostingBatch.ExistOpenCostingBatches(company.ObjectID, vTransactionType, vuser))
 						{
 							vsetup = new BasicCostingWrapper.CostingSetup(BasicCostingWrapper.CostingSetup.GetCostingSetup(mManualPostController.GetCurrentCompany().ObjectID, ""));
 							if (vsetup.IsCostingBookingWithDialog)
