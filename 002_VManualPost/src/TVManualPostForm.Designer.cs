@@ -780,11 +780,9 @@ namespace VManualPost
 
             mManualPostController = null;
 
-            IDisposable disposeText = mText as IDisposable;
-
-            if (disposeText != null)
+            if (mText != null)
             {
-                disposeText.Dispose();
+                mText.Dispose();
             }
         }
 
@@ -792,9 +790,7 @@ namespace VManualPost
         {
             if (!mFirstTime)
             {
-                bool RetVal = true;
-
-                e.Cancel = !RetVal;
+                e.Cancel = false;
             }
             else
             {
@@ -816,9 +812,7 @@ namespace VManualPost
 
                     if (vResult == DialogResult.Cancel)
                     {
-                        bool RetVal = false;
-
-                        e.Cancel = !RetVal;
+                        e.Cancel = true;
                     }
                     else
                     {
