@@ -85,19 +85,19 @@ namespace VManualPost
             this.mPlanVariants = null;
             this.mFromPeriodStringList = null;
             this.mMessageList = null;
-            bool disposeControls = false;
+            bool constructed = false;
             try
             {
                 this.InitializeComponent();
 
                 if (this.DesignMode)
                 {
-                    disposeControls = true;
+                    constructed = true;
                     return;
                 }
                 if (NetHelpers.Designing())
                 {
-                    disposeControls = true;
+                    constructed = true;
                     return;
                 }
 
@@ -111,11 +111,11 @@ namespace VManualPost
                 this.mMessageList.Add("Date not in validity period (Costing Years)!");
                 VarCom10.GuiHelper.TranslateComponent(this);
 
-                disposeControls = true;
+                constructed = true;
             }
             finally
             {
-                if (!disposeControls) base.Dispose(true);
+                if (!constructed) base.Dispose(true);
             }
         }
 
@@ -144,8 +144,8 @@ namespace VManualPost
         public string GetOidSelectedYear()
         {
             string Result;
-            int tempInt32 = this.VComboBoxYears.SelectedIndex;
-            CostingYear year = this.mYears.GetObject(ref tempInt32);
+            int index = this.VComboBoxYears.SelectedIndex;
+            CostingYear year = this.mYears.GetObject(ref index);
             Result = year.ObjectID;
             return Result;
         }
@@ -153,8 +153,8 @@ namespace VManualPost
         public string GetOidSelectedPeriod()
         {
             string Result;
-            int tempInt32 = this.PeriodComboBox.SelectedIndex;
-            CostingPeriod period = this.mFromPeriodStringList.GetObject(ref tempInt32);
+            int index = this.PeriodComboBox.SelectedIndex;
+            CostingPeriod period = this.mFromPeriodStringList.GetObject(ref index);
             Result = period.ObjectID;
             return Result;
         }
@@ -166,8 +166,8 @@ namespace VManualPost
                 Result = "";
             else
             {
-                int tempInt32 = this.PlanVariantsVComboBox.SelectedIndex;
-                PlanVariant variant = this.mPlanVariants.GetObject(ref tempInt32);
+                int index = this.PlanVariantsVComboBox.SelectedIndex;
+                PlanVariant variant = this.mPlanVariants.GetObject(ref index);
                 Result = variant.ObjectID;
             } 
             return Result;
@@ -249,8 +249,8 @@ namespace VManualPost
                 if (oldStringList != null) oldStringList.Dispose();
                 oldStringList = null;
             }
-            int tempInt32 = this.VComboBoxYears.SelectedIndex;
-            CostingYear year = this.mYears.GetObject(ref tempInt32);
+            int index = this.VComboBoxYears.SelectedIndex;
+            CostingYear year = this.mYears.GetObject(ref index);
             try
             {
                 this.mFromPeriodStringList = new CostingStringLists.CostingYearPeriodStringList(year, false, true);
@@ -267,29 +267,29 @@ namespace VManualPost
         private bool PlausiPeriod()
         {
             bool Result;
-            using (VDate tempDate = new VDate())
+            using (VDate startDate = new VDate())
             {
-                using (VDate tempDate2 = new VDate())
+                using (VDate endDate = new VDate())
                 {
-                    using (VDate tempDate3 = new VDate())
+                    using (VDate transactionDate = new VDate())
                     {
-                        int tempInt32 = this.PeriodComboBox.SelectedIndex;
-                        using (VDate tempDate4 = new VDate(this.mFromPeriodStringList.GetObject(ref tempInt32).StartDate))
+                        int index = this.PeriodComboBox.SelectedIndex;
+                        using (VDate periodStart = new VDate(this.mFromPeriodStringList.GetObject(ref index).StartDate))
                         {
-                            tempDate.op_Assign(tempDate4);
+                            startDate.op_Assign(periodStart);
                         }
-                        tempInt32 = this.PeriodComboBox.SelectedIndex;
-                        using (VDate tempDate5 = new VDate(this.mFromPeriodStringList.GetObject(ref tempInt32).EndDate))
+                        index = this.PeriodComboBox.SelectedIndex;
+                        using (VDate periodEnd = new VDate(this.mFromPeriodStringList.GetObject(ref index).EndDate))
                         {
-                            tempDate2.op_Assign(tempDate5);
+                            endDate.op_Assign(periodEnd);
                         }
-                        VDate tempDate6 = null;
-                        this.GetSeqDate(ref tempDate6);
-                        using (tempDate6)
+                        VDate enteredDate = null;
+                        this.GetSeqDate(ref enteredDate);
+                        using (enteredDate)
                         {
-                            tempDate3.op_Assign(tempDate6);
+                            transactionDate.op_Assign(enteredDate);
                         }
-                        if (tempDate3.op_GreaterThanOrEqual(tempDate) && tempDate3.op_LessThanOrEqual(tempDate2))
+                        if (transactionDate.op_GreaterThanOrEqual(startDate) && transactionDate.op_LessThanOrEqual(endDate))
                             Result = true;
                         else
                             Result = false;
@@ -302,26 +302,26 @@ namespace VManualPost
 
         private void DisplayPeriodDate()
         {
-            using (VDate tempDate = new VDate())
+            using (VDate startDate = new VDate())
             {
-                using (VDate tempDate2 = new VDate())
+                using (VDate endDate = new VDate())
                 {
-                    int tempInt32 = this.PeriodComboBox.SelectedIndex;
-                    using (VDate tempDate3 = new VDate(this.mFromPeriodStringList.GetObject(ref tempInt32).StartDate))
+                    int index = this.PeriodComboBox.SelectedIndex;
+                    using (VDate periodStart = new VDate(this.mFromPeriodStringList.GetObject(ref index).StartDate))
                     {
-                        tempDate.op_Assign(tempDate3);
+                        startDate.op_Assign(periodStart);
                     }
-                    tempInt32 = this.PeriodComboBox.SelectedIndex;
-                    using (VDate tempDate4 = new VDate(this.mFromPeriodStringList.GetObject(ref tempInt32).EndDate))
+                    index = this.PeriodComboBox.SelectedIndex;
+                    using (VDate periodEnd = new VDate(this.mFromPeriodStringList.GetObject(ref index).EndDate))
                     {
-                        tempDate2.op_Assign(tempDate4);
+                        endDate.op_Assign(periodEnd);
                     }
-                    this.TransactionDateField.SetDate(new VDate(tempDate));
-                    this.ReferenceDateField.SetDate(new VDate(tempDate));
+                    this.TransactionDateField.SetDate(new VDate(startDate));
+                    this.ReferenceDateField.SetDate(new VDate(startDate));
                     VString displayDate;
                     using (VString tempString = new VString(" - "))
                     {
-                        displayDate = new VString(tempDate.ToString() + tempString + tempDate2.ToString());
+                        displayDate = new VString(startDate.ToString() + tempString + endDate.ToString());
                     }
                     using (displayDate)
                     {
@@ -787,14 +787,14 @@ namespace VManualPost
         private void TransactionDateFieldExit(object Sender, EventArgs e)
         {
             CostingYear pYear = null;
-            VDate tempDate = null;
-            tempDate = this.TransactionDateField.GetVDate();
+            VDate transactionDate = null;
+            transactionDate = this.TransactionDateField.GetVDate();
             pYear = null;
-            pYear = CostingYear.GetCostingYearForDate(this.mCompany, (DateTime)tempDate.ToDateTime());
+            pYear = CostingYear.GetCostingYearForDate(this.mCompany, (DateTime)transactionDate.ToDateTime());
             this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(pYear);
             if (this.VComboBoxYears.SelectedIndex >= 0)
                 this.VComboBoxYearsChange(Sender, e);
-            if (!CostingYear.IsValidDate(this.mCompany, (DateTime)tempDate.ToDateTime()))
+            if (!CostingYear.IsValidDate(this.mCompany, (DateTime)transactionDate.ToDateTime()))
             {
                 TVMessageDialog.MessageDlg(this.mMessageList.Strings[0], System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxButtons.OK, 0);
                 this.DialogResult = System.Windows.Forms.DialogResult.None;
@@ -817,8 +817,8 @@ namespace VManualPost
 
                 oldVariant = null;
             }
-            int tempIndex = this.VComboBoxYears.SelectedIndex;
-            this.mPlanVariants = new CostingStringLists.PlanVariantStringList(this.mCompany, this.mYears.GetObject(ref tempIndex));
+            int index = this.VComboBoxYears.SelectedIndex;
+            this.mPlanVariants = new CostingStringLists.PlanVariantStringList(this.mCompany, this.mYears.GetObject(ref index));
             this.PlanVariantsVComboBox.VItems = this.mPlanVariants;
             this.PlanVariantsVComboBox.SelectedIndex = this.mPlanVariants.Count > 0 ? 0 : -1;
             this.FillFromPeriodsComboBox();
