@@ -143,20 +143,16 @@ namespace VManualPost
 
         public string GetOidSelectedYear()
         {
-            string Result;
             int index = this.VComboBoxYears.SelectedIndex;
             CostingYear year = this.mYears.GetObject(ref index);
-            Result = year.ObjectID;
-            return Result;
+            return year.ObjectID;
         }
 
         public string GetOidSelectedPeriod()
         {
-            string Result;
             int index = this.PeriodComboBox.SelectedIndex;
             CostingPeriod period = this.mFromPeriodStringList.GetObject(ref index);
-            Result = period.ObjectID;
-            return Result;
+            return period.ObjectID;
         }
 
         public string GetOidSelectedPlanVariant()
@@ -786,15 +782,12 @@ namespace VManualPost
 
         private void TransactionDateFieldExit(object Sender, EventArgs e)
         {
-            CostingYear pYear = null;
-            VDate transactionDate = null;
-            transactionDate = this.TransactionDateField.GetVDate();
-            pYear = null;
-            pYear = CostingYear.GetCostingYearForDate(this.mCompany, (DateTime)transactionDate.ToDateTime());
+            VDate transactionDate = this.TransactionDateField.GetVDate();
+            CostingYear pYear = CostingYear.GetCostingYearForDate(this.mCompany, transactionDate.ToDateTime());
             this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(pYear);
             if (this.VComboBoxYears.SelectedIndex >= 0)
                 this.VComboBoxYearsChange(Sender, e);
-            if (!CostingYear.IsValidDate(this.mCompany, (DateTime)transactionDate.ToDateTime()))
+            if (!CostingYear.IsValidDate(this.mCompany, transactionDate.ToDateTime()))
             {
                 TVMessageDialog.MessageDlg(this.mMessageList.Strings[0], System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxButtons.OK, 0);
                 this.DialogResult = System.Windows.Forms.DialogResult.None;
