@@ -11,7 +11,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// Jobs 1-16 of the manual postings, run through the document as the main window's menu opens it
+	/// The manual postings, run through the document as the main window's menu opens it
 	/// (user ADMIN, company C1), on a fresh copy of the data file; dialogs answered as a user would.
 	/// </summary>
 	public class ManualPostTests
