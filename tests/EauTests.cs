@@ -146,7 +146,7 @@ namespace Enterprise.Tests
 			using (TVEmployeeSearchForm form = new TVEmployeeSearchForm())
 			{
 				// Three surnames begin with "Sch": the list is shown; OK takes the first row.
-				form.Shown += (s, e) => ((Button)form.AcceptButton).PerformClick();
+				form.Shown += (s, e) => form.AcceptButton.PerformClick();
 				form.ShowEmployees(false, "C1", "10", "Sch");
 				Assert.Equal(DialogResult.OK, form.DialogResult);
 				Assert.Equal("E1", form.GetSelected().GetRoot().GetObjectID());
