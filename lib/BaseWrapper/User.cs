@@ -21,7 +21,7 @@ namespace BaseWrapper
 	}
 
 	/// <summary>
-	/// The session. Sign-in is not rebuilt: the signed-in user is the one whose code the config's
+	/// The session. There is no sign-in: the signed-in user is the one whose code the config's
 	/// User setting names, read from the data file.
 	/// </summary>
 	public class Priravio
