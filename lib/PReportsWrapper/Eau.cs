@@ -13,7 +13,7 @@ namespace PReportsWrapper
 	/// <summary>
 	/// The E-AU service: lists the requests (accounts) and changes them. A request is stored as an
 	/// EauAccount record holding its EauDxag (with an optional EauDbap) and its EauDxkk replies.
-	/// Nothing is transmitted: a request "to send" waits for the transmission, which is not rebuilt.
+	/// Nothing is transmitted: a request "to send" waits for the transmission, which this program does not do.
 	/// </summary>
 	public static class Eau
 	{
