@@ -1,4 +1,4 @@
-// Stand-in for the report renderer and the printer, which are not rebuilt: a print writes the
+// Stand-in for the report renderer and the printer: a print writes the
 // report's lines, computed by the program from the data, to a text file in the config's
 // PrintFolder (a relative path is taken from the program's folder) and returns that file's path.
 using System;
