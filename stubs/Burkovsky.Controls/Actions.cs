@@ -1,4 +1,4 @@
-// Stand-in for Burkovsky.Controls, an outside action library that cannot be had: a small
+// Stand-in for Burkovsky.Controls, an outside action library: a small
 // working replacement with only what the program uses. An action runs its Execute handlers;
 // a provider links it to tool strip items and menu items, so that a click runs the action and
 // the item follows the action's Enabled, Checked and Visible.
