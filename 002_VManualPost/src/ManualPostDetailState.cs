@@ -100,7 +100,7 @@ namespace VManualPost
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::~ManualPostDetailState");
 			mFrame.SetState(null);
-			this.mSplitState.RemoveDataChangedListener(this);
+			mSplitState.RemoveDataChangedListener(this);
 			if (mAreaTypes != null)
 			{
 				mAreaTypes.Dispose();
@@ -645,9 +645,9 @@ namespace VManualPost
 		}
 
 		/// <summary>
-		/// With disposing true, ReleaseResources() runs before the base dispose, and the finally makes sure the
-		/// base is disposed even if ReleaseResources() throws. With false, only the base is disposed and managed
-		/// members are left alone.
+		/// With disposing true, ReleaseResources() runs before the base dispose, and the finally
+		/// makes sure the base is disposed even if ReleaseResources() throws. With false, only the
+		/// base is disposed and managed members are left alone.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
