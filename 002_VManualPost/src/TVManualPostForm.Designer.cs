@@ -74,7 +74,7 @@ namespace VManualPost
         public TVManualPostListFrame VManualPostListFrame1;
         public TabPage DetailTabSheet;
         public TVManualPostDetailFrame VManualPostDetailFrame1;
-        public TabPage TntTabSheet1_2;
+        public TabPage SequenceListTabSheet;
         public TVManualPostSequenceListFrame VManualPostSequenceListFrame1;
         public StatusStrip BoStatusBar;
         public TTntActionList ActionList1;
@@ -130,7 +130,7 @@ namespace VManualPost
             this.VManualPostDetailFrame1 = new TVManualPostDetailFrame();
             this.ListTabSheet = new System.Windows.Forms.TabPage();
             this.VManualPostListFrame1 = new TVManualPostListFrame();
-            this.TntTabSheet1_2 = new System.Windows.Forms.TabPage();
+            this.SequenceListTabSheet = new System.Windows.Forms.TabPage();
             this.VManualPostSequenceListFrame1 = new TVManualPostSequenceListFrame();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -155,7 +155,7 @@ namespace VManualPost
             this.VPageControlWithoutTabs1.SuspendLayout();
             this.DetailTabSheet.SuspendLayout();
             this.ListTabSheet.SuspendLayout();
-            this.TntTabSheet1_2.SuspendLayout();
+            this.SequenceListTabSheet.SuspendLayout();
             this.BoStatusBar.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ActionList1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FormTranslator)).BeginInit();
@@ -432,7 +432,7 @@ namespace VManualPost
             this.VPageControlWithoutTabs1.ActivePageIndex = 1;
             this.VPageControlWithoutTabs1.Controls.Add(this.ListTabSheet);
             this.VPageControlWithoutTabs1.Controls.Add(this.DetailTabSheet);
-            this.VPageControlWithoutTabs1.Controls.Add(this.TntTabSheet1_2);
+            this.VPageControlWithoutTabs1.Controls.Add(this.SequenceListTabSheet);
             this.VPageControlWithoutTabs1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.VPageControlWithoutTabs1.Location = new System.Drawing.Point(0, 26);
             this.VPageControlWithoutTabs1.Multiline = true;
@@ -481,15 +481,15 @@ namespace VManualPost
             this.VManualPostListFrame1.Size = new System.Drawing.Size(667, 399);
             this.VManualPostListFrame1.TabIndex = 0;
             // 
-            // TntTabSheet1_2
+            // SequenceListTabSheet
             // 
-            ((Burkovsky.Controls.ActionListProvider)(this.ActionList1)).SetAction(this.TntTabSheet1_2, null);
-            this.TntTabSheet1_2.Controls.Add(this.VManualPostSequenceListFrame1);
-            this.TntTabSheet1_2.Location = new System.Drawing.Point(4, 22);
-            this.TntTabSheet1_2.Name = "TntTabSheet1_2";
-            this.TntTabSheet1_2.Size = new System.Drawing.Size(667, 399);
-            this.TntTabSheet1_2.TabIndex = 2;
-            this.TntTabSheet1_2.Text = "TntTabSheet1";
+            ((Burkovsky.Controls.ActionListProvider)(this.ActionList1)).SetAction(this.SequenceListTabSheet, null);
+            this.SequenceListTabSheet.Controls.Add(this.VManualPostSequenceListFrame1);
+            this.SequenceListTabSheet.Location = new System.Drawing.Point(4, 22);
+            this.SequenceListTabSheet.Name = "SequenceListTabSheet";
+            this.SequenceListTabSheet.Size = new System.Drawing.Size(667, 399);
+            this.SequenceListTabSheet.TabIndex = 2;
+            this.SequenceListTabSheet.Text = "TntTabSheet1";
             // 
             // VManualPostSequenceListFrame1
             // 
@@ -737,7 +737,7 @@ namespace VManualPost
             this.VPageControlWithoutTabs1.ResumeLayout(false);
             this.DetailTabSheet.ResumeLayout(false);
             this.ListTabSheet.ResumeLayout(false);
-            this.TntTabSheet1_2.ResumeLayout(false);
+            this.SequenceListTabSheet.ResumeLayout(false);
             this.BoStatusBar.ResumeLayout(false);
             this.BoStatusBar.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ActionList1)).EndInit();
