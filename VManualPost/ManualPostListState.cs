@@ -259,7 +259,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             {
                 filter.Area = mAreaTypes.GetEnum(index);
                 index = mFrame.PlanVariantComboBox.SelectedIndex;
-                if (filter.Area == CostingAreaTypeEnum.PLANNING && index >= 0 && mPlanVariants.Count > 0)
+                if (filter.Area == CostingAreaTypeEnum.PLAN && index >= 0 && mPlanVariants.Count > 0)
                     filter.OidPlanVariant = mPlanVariants.GetObject(ref index).ObjectID;
             }
 
@@ -1073,9 +1073,9 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         {
             try
             {
-                // The plan variant box is visible only for the PLANNING area; if the area cannot
+                // The plan variant box is visible only for the PLAN area; if the area cannot
                 // be resolved, for example with no selection, it is hidden.
-                mFrame.PlanVariantComboBox.Visible = (mAreaTypes.GetEnum(mFrame.AreaTypeComboBox.SelectedIndex) == CostingAreaTypeEnum.PLANNING);
+                mFrame.PlanVariantComboBox.Visible = (mAreaTypes.GetEnum(mFrame.AreaTypeComboBox.SelectedIndex) == CostingAreaTypeEnum.PLAN);
             }
             catch (VException)
             {

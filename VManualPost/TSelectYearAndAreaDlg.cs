@@ -197,7 +197,7 @@ namespace VManualPost
         public bool AreaIsNoPlan()
         {
             bool Result;
-            if (this.mAreas.GetEnum(this.VComboBoxAreas.SelectedIndex) != CostingAreaTypeEnum.Plan)
+            if (this.mAreas.GetEnum(this.VComboBoxAreas.SelectedIndex) != CostingAreaTypeEnum.PLAN)
                 Result = true;
             else
                 Result = false;
@@ -819,7 +819,7 @@ namespace VManualPost
 
         private void VComboBoxAreasChange(object Sender, EventArgs e)
         {
-            if (this.mAreas.GetEnum(this.VComboBoxAreas.SelectedIndex) == CostingAreaTypeEnum.Plan)
+            if (this.mAreas.GetEnum(this.VComboBoxAreas.SelectedIndex) == CostingAreaTypeEnum.PLAN)
                 this.PlanVariantsVComboBox.Visible = true;
             else
                 this.PlanVariantsVComboBox.Visible = false;

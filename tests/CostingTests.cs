@@ -67,7 +67,7 @@ namespace Enterprise.Tests
 				Tuple.Create(new ActCostingTransactionFilter { ReferenceNumberFrom = "R-200" }, "T4 T6"),
 				Tuple.Create(new ActCostingTransactionFilter { SequenceNumberFrom = "200" }, "T4 T6 T7"),
 				Tuple.Create(new ActCostingTransactionFilter { Area = CostingAreaTypeEnum.STANDARD }, "T5"),
-				Tuple.Create(new ActCostingTransactionFilter { Area = CostingAreaTypeEnum.PLANNING, OidPlanVariant = "C1-PV26-1" }, "T6"),
+				Tuple.Create(new ActCostingTransactionFilter { Area = CostingAreaTypeEnum.PLAN, OidPlanVariant = "C1-PV26-1" }, "T6"),
 				Tuple.Create(new ActCostingTransactionFilter { OidPlanVariant = "C1-PV26-2" }, ""),
 				Tuple.Create(new ActCostingTransactionFilter { CostTypeFrom = "4300", CostTypeTo = "4800" }, "T3 T5 T6"),
 				Tuple.Create(new ActCostingTransactionFilter { CostTypeFrom = "4000", CostTypeSubFrom = "400020", CostTypeTo = "4000" }, "T2"),
@@ -145,8 +145,8 @@ namespace Enterprise.Tests
 			};
 			DateTime date = new DateTime(2027, 2, 1);
 			Assert.Throws<VException>(() => list[0].CopyActCostingTransactionData(list, new DateTime(2026, 2, 1), date, "R-9", "9",
-				CostingAreaTypeEnum.Plan, "C1-PV27-1", "C1-Y2027", "x"));
-			list[0].CopyActCostingTransactionData(list, date, date, "R-9", "9", CostingAreaTypeEnum.Plan, "C1-PV27-1", "C1-Y2027", "Plan copy");
+				CostingAreaTypeEnum.PLAN, "C1-PV27-1", "C1-Y2027", "x"));
+			list[0].CopyActCostingTransactionData(list, date, date, "R-9", "9", CostingAreaTypeEnum.PLAN, "C1-PV27-1", "C1-Y2027", "Plan copy");
 
 			List<ActCostingTransaction> copies = ActCostingTransaction.GetActCostingTransactionDatasWithFilter(
 				new ActCostingTransactionFilter { ReferenceNumberFrom = "R-9" }, "C1").ToList();

@@ -8,15 +8,13 @@ namespace BasicCostingWrapper
 	}
 
 	/// <summary>
-	/// The costing area of a posting. The plan area has three names (PLAN, PLANNING, Plan) for one
-	/// value; the area string lists hold actual, plan and standard in this order.
+	/// The costing area of a posting; the area string lists hold actual, plan and standard in this
+	/// order.
 	/// </summary>
 	public enum CostingAreaTypeEnum
 	{
 		ACTUAL = 0,
 		PLAN = 1,
-		PLANNING = PLAN,
-		Plan = PLAN,
 		STANDARD = 2
 	}
 
