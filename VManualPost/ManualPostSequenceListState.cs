@@ -396,7 +396,7 @@ namespace VManualPost
 				case 5:
 				case 6:
 				
-					Format = VFormatType.VBoolean;
+					Format = VFormatType.BOOLEAN;
 					
 					break;
 				
@@ -410,7 +410,7 @@ namespace VManualPost
 				
 				case 3:
 				
-					Format = VFormatType.VDateTime;
+					Format = VFormatType.DATE;
 					
 					break;
 			}

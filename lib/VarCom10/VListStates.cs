@@ -10,13 +10,11 @@ namespace VarCom10
 	/// </summary>
 	public abstract class VBaseListState : VState
 	{
-		/// <summary>How a grid column shows its values (GridGetFormat). Both spellings are used for the same format.</summary>
+		/// <summary>How a grid column shows its values (GridGetFormat).</summary>
 		public enum VFormatType
 		{
 			BOOLEAN = 1,
-			VBoolean = BOOLEAN,
 			DATE = 2,
-			VDateTime = DATE,
 			NUMBER = 3
 		}
 
