@@ -315,9 +315,9 @@ namespace VManualPost
                     this.TransactionDateField.SetDate(new VDate(startDate));
                     this.ReferenceDateField.SetDate(new VDate(startDate));
                     VString displayDate;
-                    using (VString tempString = new VString(" - "))
+                    using (VString separator = new VString(" - "))
                     {
-                        displayDate = new VString(startDate.ToString() + tempString + endDate.ToString());
+                        displayDate = new VString(startDate.ToString() + separator + endDate.ToString());
                     }
                     using (displayDate)
                     {
