@@ -119,8 +119,6 @@ namespace BasicCostingWrapper
 				CreatedBy = Priravio.Instance().GetUser().Code;
 			if (string.IsNullOrEmpty(ActCostingObject.ObjectID))
 				ActCostingObject.ObjectID = Guid.NewGuid().ToString("N");
-			string area = CostingAreaTypeEnumObject == CostingAreaTypeEnum.ACTUAL ? "ACTUAL"
-				: CostingAreaTypeEnumObject == CostingAreaTypeEnum.PLAN ? "PLAN" : "STANDARD";
 			XElement row = new XElement("ActCostingTransaction",
 				new XAttribute("ObjectID", ObjectID), new XAttribute("OidCompany", OidCompany),
 				new XAttribute("OidBatchIndex", OidBatchIndex ?? ""), new XAttribute("TransactionDate", TransactionDate),
@@ -129,7 +127,7 @@ namespace BasicCostingWrapper
 				new XAttribute("Amount", Amount), new XAttribute("OidCurrency", OidCurrency ?? ""), new XAttribute("Rate", Rate),
 				new XAttribute("OidCostingQuantity", OidCostingQuantity ?? ""), new XAttribute("HasQuantity", HasQuantity),
 				new XAttribute("IsUnfinished", IsUnfinished), new XAttribute("IsPercent", IsPercent),
-				new XAttribute("State", ActCostingStateEnumObject.ToString()), new XAttribute("Area", area),
+				new XAttribute("State", ActCostingStateEnumObject.ToString()), new XAttribute("Area", CostingAreaTypeEnumObject.ToString()),
 				new XAttribute("OidCostingYear", OidCostingYear ?? ""), new XAttribute("OidPlanVariant", OidPlanVariant ?? ""),
 				new XAttribute("CreatedBy", CreatedBy), ActCostingObject.ToXml());
 			ObjectID = Store.Commit(row);
