@@ -578,7 +578,7 @@ namespace VEau
             // The user must confirm explicitly. Only the single selected account is cancelled, and
             // the list is reloaded only after success.
             deleteAccount = VarCom10.TVMessageDialog.MessageDlg("Eine Stornierung ist nur zulässig, sofern die Anfrage nicht abzugeben war oder unzutreffende Angaben enthielt. \n\nWollen Sie die Anfrage stornieren?", System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.YesNo, 0);
-            if ((deleteAccount == System.Windows.Forms.DialogResult.No))
+            if ((deleteAccount != System.Windows.Forms.DialogResult.Yes))
             {
                 return;
             }

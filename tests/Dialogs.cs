@@ -13,9 +13,12 @@ namespace Enterprise.Tests
 	/// </summary>
 	public static class Dialogs
 	{
+		/// <summary>The answer that closes the dialog with its window's close box.</summary>
+		public const string CloseBox = "(close box)";
+
 		/// <summary>
 		/// Runs <paramref name="action"/>; the dialogs that open get <paramref name="answers"/> in order
-		/// (button texts, e.g. "Yes"; '&amp;' is ignored). Returns the dialogs' messages. Fails when a
+		/// (button texts, e.g. "Yes"; '&amp;' is ignored; or CloseBox). Returns the dialogs' messages. Fails when a
 		/// dialog has no answer left or no such button, or when answers are left over.
 		/// </summary>
 		public static List<string> Answer(Action action, params string[] answers)
@@ -37,7 +40,9 @@ namespace Enterprise.Tests
 					messages.Add(message);
 					string answer = pending.Count > 0 ? pending.Dequeue() : null;
 					Button button = answer == null ? null : All<Button>(dialog).FirstOrDefault(b => b.Text.Replace("&", "") == answer);
-					if (button != null)
+					if (answer == CloseBox)
+						dialog.Close();
+					else if (button != null)
 						button.PerformClick();
 					else
 					{
@@ -55,7 +60,7 @@ namespace Enterprise.Tests
 			return messages;
 		}
 
-		private static IEnumerable<T> All<T>(Control parent) where T : Control
+		internal static IEnumerable<T> All<T>(Control parent) where T : Control
 		{
 			foreach (Control control in parent.Controls)
 			{

@@ -159,6 +159,8 @@ namespace Enterprise.Tests
 			Assert.Equal("gesendet", State("EA2"));
 
 			Select("EA2");
+			Dialogs.Answer(() => Frame.StornoButton.PerformClick(), Dialogs.CloseBox);
+			Assert.Equal("gesendet", State("EA2"));
 			Dialogs.Answer(() => Frame.StornoButton.PerformClick(), "Yes");
 			Assert.Equal("storniert", State("EA2"));
 		}
