@@ -145,11 +145,17 @@ namespace Enterprise.Tests
 			}
 			using (TVEmployeeSearchForm form = new TVEmployeeSearchForm())
 			{
-				// Three surnames begin with "Sch": the list is shown; OK takes the first row.
-				form.Shown += (s, e) => form.AcceptButton.PerformClick();
+				// Three surnames begin with "Sch": the list is shown; OK takes the first row as sorted.
+				form.Shown += (s, e) =>
+				{
+					DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+					grid.Sort(grid.Columns[1], System.ComponentModel.ListSortDirection.Descending);
+					grid.CurrentCell = grid.Rows[0].Cells[0];
+					form.AcceptButton.PerformClick();
+				};
 				form.ShowEmployees(false, "C1", "10", "Sch");
 				Assert.Equal(DialogResult.OK, form.DialogResult);
-				Assert.Equal("E1", form.GetSelected().GetRoot().GetObjectID());
+				Assert.Equal("E4", form.GetSelected().GetRoot().GetObjectID());
 			}
 		}
 	}

@@ -111,11 +111,18 @@ namespace Enterprise.Tests
 			TestData.OpenCopy();
 			using (TVSearchCostUnitDialog units = new TVSearchCostUnitDialog())
 			{
-				// No dialog may open for a single match; several matches show the list, OK takes the current row.
+				// No dialog may open for a single match; several matches show the list, OK takes the current row as sorted.
 				Dialogs.Answer(() => Assert.Equal(DialogResult.OK, units.ShowForm(new CostUnitFilter { OidFirma = "C1", FromCode = "p2" }, null, false, false)));
 				Assert.Equal("C1-CU-P200", units.GetSelectedCostunit().ObjectID);
-				Dialogs.Answer(() => units.ShowForm(new CostUnitFilter { OidFirma = "C1", FromCode = "P" }, null, false, false), "OK");
-				Assert.Equal("C1-CU-P100", units.GetSelectedCostunit().ObjectID);
+				units.Shown += (s, e) =>
+				{
+					DataGridView grid = units.Controls.OfType<DataGridView>().Single();
+					grid.Sort(grid.Columns[0], System.ComponentModel.ListSortDirection.Descending);
+					grid.CurrentCell = grid.Rows[0].Cells[0];
+					units.AcceptButton.PerformClick();
+				};
+				units.ShowForm(new CostUnitFilter { OidFirma = "C1", FromCode = "P" }, null, false, false);
+				Assert.Equal("C1-CU-P300", units.GetSelectedCostunit().ObjectID);
 			}
 			using (TVSelectCostCentreBaseForm centres = new TVSelectCostCentreBaseForm())
 			{

@@ -69,8 +69,8 @@ namespace CostingDialogs
 				return 0;
 			}
 			mGrid.Rows.Clear();
-			foreach (string[] row in rows)
-				mGrid.Rows.Add(row);
+			for (int index = 0; index < rows.Count; index++)
+				mGrid.Rows[mGrid.Rows.Add(rows[index])].Tag = index;
 			mPreselect = preselect;
 			mOkButton.Enabled = rows.Count > 0;
 			ShowDialog();
@@ -87,7 +87,7 @@ namespace CostingDialogs
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			if (DialogResult == DialogResult.OK && mGrid.CurrentRow != null)
-				mChosen = mGrid.CurrentRow.Index;
+				mChosen = (int)mGrid.CurrentRow.Tag;
 			base.OnFormClosing(e);
 		}
 	}

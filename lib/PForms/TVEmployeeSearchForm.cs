@@ -91,7 +91,7 @@ namespace PForms
 			}
 			mGrid.Rows.Clear();
 			foreach (EmployeeShort e in mEmployees)
-				mGrid.Rows.Add(e.GetPersonnelNumber(), e.GetSurname(), e.FirstName, e.InsuranceNo, e.Department);
+				mGrid.Rows[mGrid.Rows.Add(e.GetPersonnelNumber(), e.GetSurname(), e.FirstName, e.InsuranceNo, e.Department)].Tag = e;
 			mOkButton.Enabled = mEmployees.Count > 0;
 			ShowDialog();
 		}
@@ -105,7 +105,7 @@ namespace PForms
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			if (DialogResult == DialogResult.OK && mGrid.CurrentRow != null)
-				mSelected = mEmployees[mGrid.CurrentRow.Index];
+				mSelected = (EmployeeShort)mGrid.CurrentRow.Tag;
 			base.OnFormClosing(e);
 		}
 	}
