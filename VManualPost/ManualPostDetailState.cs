@@ -314,9 +314,11 @@ namespace VManualPost
 				{
 					mController.mFromPostSearchMode = true;
 				}
-				mParent.Reload();
 			}
 			base.NextState(stateId);
+			// The list is read again once it shows, so a posting saved on leaving is in it.
+			if (stateId == VarCom10.StateNavigation.PREVIOUS_STATE && mParent.IsCurrentState())
+				mParent.Reload();
 		}
 
 		public void TADateChanged()

@@ -661,8 +661,10 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
             if (!IsValid())
                 return;   
 
-            // Every saved entry is bound to the batch of the parent sequence.
-            GetSelected().OidBatchIndex = mParent.GetBatchIndex();
+            // In batch mode every saved entry is bound to the batch of the parent sequence; the
+            // search lists entries of other batches, which keep theirs.
+            if (!mSearchMode)
+                GetSelected().OidBatchIndex = mParent.GetBatchIndex();
 
             // mDefaultSave is used once and then set back to true; a caller that sets it to false
             // skips finishing the entry for that one save only.
@@ -1092,8 +1094,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         public bool NoData()
         {
             // Asks the database for the batch index of the parent, not the loaded list, so it also
-            // counts entries not currently shown.
-            return !ActCostingTransaction.HasActCostingTransactionDatas(mParent.GetBatchIndex());
+            // counts entries not currently shown. Without a selected batch there is none to drop.
+            return mParent.IsValid() && !ActCostingTransaction.HasActCostingTransactionDatas(mParent.GetBatchIndex());
         }
 
         /** Selectiert die aktuelle Zeile der Liste. */
@@ -1172,10 +1174,9 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
 
                     if (mGrid.GetCellValueAsBool(0, mPos))
                     {
-                            ++ counter;                        
-
                             // Posting means finishing the entry and setting it to OPEN before
-                            // DoSave writes it; SetChanged forces the write.
+                            // DoSave writes it; SetChanged forces the write. The count goes up
+                            // once the save succeeded.
                             GetSelected().IsUnfinished = false;
                         GetSelected().ActCostingStateEnumObject = ActCostingStateEnum.OPEN;
 
@@ -1183,6 +1184,7 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                         {
                             SetChanged( true );
                             DoSave();
+                            ++ counter;
                         }
                         catch ( VException e )
                         {
@@ -1297,6 +1299,8 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
                                 catch (VException e)
                                 {
                                         mController.ShowException(e);
+                                        // A refused copy copied nothing.
+                                        counter = 0;
                                 }                    
 
                                 if ( hasUnfinished )
@@ -1943,9 +1947,9 @@ public class ManualPostListState : NewCallbackListState< ActCostingTransaction, 
         public void InitBatch()
            {
                    // Batch description and number come from the entry selected in the parent
-                   // sequence.
-                   mFrame.BatchDescriptionEdit.Text = mParent.GetSelected().Description;
-                   mFrame.BatchNumberEdit.Text = mParent.GetSelected().OidBatchIndex;
+                   // sequence; they stay empty when none is selected.
+                   mFrame.BatchDescriptionEdit.Text = mParent.IsValid() ? mParent.GetSelected().Description : "";
+                   mFrame.BatchNumberEdit.Text = mParent.GetBatchIndex();
         }
     }
 }

@@ -172,6 +172,14 @@ namespace Enterprise.Tests
 				doc.BatchFrame.Grid.Rows[0].Cells[7].Value = "Entry March, checked";
 				doc.Controller.Save();
 				Assert.Equal("Entry March, checked", (string)Row("ActCostingBatch", "C1-B1006").Attribute("Description"));
+
+				// With no batch listed, the search opens and Back returns to the batch list.
+				doc.BatchFrame.BatchIndexEdit.Text = "9999";
+				doc.Controller.Reload();
+				doc.Form.SearchAction.DoExecute();
+				Assert.True(doc.Postings.IsCurrentState() && doc.Postings.mSearchMode);
+				doc.Main.BackAction.DoExecute();
+				Assert.True(doc.Batches.IsCurrentState());
 			}
 		}
 
@@ -258,6 +266,10 @@ namespace Enterprise.Tests
 				doc.PostingFrame.CCToVEditPanel.Text = "300";
 				doc.Controller.Reload();
 				Assert.Equal(new[] { "310" }, Column(doc.PostingFrame.Grid, 4));
+				// Posted from the search, a posting of another batch stays in it.
+				Dialogs.Answer(() => doc.PostingFrame.SavePostAllAction.DoExecute(), "Yes", "OK");
+				Assert.False((bool)Row("ActCostingTransaction", "C1-T7").Attribute("IsUnfinished"));
+				Assert.Equal("1006", (string)Row("ActCostingTransaction", "C1-T7").Attribute("OidBatchIndex"));
 			}
 		}
 
@@ -328,7 +340,7 @@ namespace Enterprise.Tests
 						return;
 					}
 					told.Add((string)dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dialog));
-					dialog.Controls.OfType<Button>().First(x => x.Text.Replace("&", "") == "OK").PerformClick();
+					Dialogs.All<Button>(dialog).First(x => x.Text.Replace("&", "") == "OK").PerformClick();
 				};
 				timer.Start();
 				doc.PostingFrame.CopyAction.DoExecute();
@@ -351,7 +363,8 @@ namespace Enterprise.Tests
 				Assert.Equal("Raw material wood", (string)copy.Attribute("Description"));
 				Assert.Equal(3, Column(doc.PostingFrame.Grid, 3).Length);
 
-				// 2025 has no plan variants: an actual copy into it.
+				// 2025 has no plan variants: a plan copy into it is refused and counts none, an actual copy goes.
+				Assert.Equal("Number of postings: 0", CopyTo(doc, new DateTime(2025, 6, 1)).Last());
 				Assert.Equal(new[] { "Number of postings: 1" }, CopyTo(doc, new DateTime(2025, 6, 1), area: 0));
 				Assert.Single(PostingsOf("1001"), r => (string)r.Attribute("OidCostingYear") == "C1-Y2025");
 			}
@@ -408,8 +421,10 @@ namespace Enterprise.Tests
 				Assert.Equal(new[] { "C1-CT-400010 C1-CC-200 60 300", "C1-CT-430010 C1-CC-300 40 200" },
 					saved.Element("ActCosting").Elements("Line").Select(l => (string)l.Attribute("OidCostType") + " " + (string)l.Attribute("OidCostCentre")
 						+ " " + ((decimal)l.Attribute("Percent")).ToString("0.##") + " " + ((decimal)l.Attribute("Amount")).ToString("0.##")).ToArray());
-				doc.Main.BackAction.DoExecute();
-				Assert.Contains("R-110", Column(doc.PostingFrame.Grid, 3));
+				// The next posting, saved on leaving (Yes): the list shows it, and no unsaved one.
+				frame.VEditRefNo.Text = "R-111";
+				Dialogs.Answer(() => doc.Main.BackAction.DoExecute(), "Yes");
+				Assert.Equal(new[] { "R-100", "R-101", "R-110", "R-111" }, Column(doc.PostingFrame.Grid, 3));
 			}
 		}
 
