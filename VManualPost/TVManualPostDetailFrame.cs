@@ -293,7 +293,7 @@ namespace VManualPost
             this.PlanVariantComboBox.Size = new System.Drawing.Size(120, 21);
             this.PlanVariantComboBox.TabIndex = 11;
             this.PlanVariantComboBox.VItems = null;
-            this.PlanVariantComboBox.SelectionChangeCommitted += new System.EventHandler(this.YearComboBoxChange);
+            this.PlanVariantComboBox.SelectionChangeCommitted += new System.EventHandler(this.PlanVariantComboBoxChange);
             // 
             // VLabel1
             // 
