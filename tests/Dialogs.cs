@@ -72,7 +72,7 @@ namespace Enterprise.Tests
 		}
 
 		/// <summary>The dialog's text: its labels, or Mono's message box text (drawn, not a control).</summary>
-		private static string MessageOf(Form dialog)
+		internal static string MessageOf(Form dialog)
 		{
 			FieldInfo field = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 			if (field != null)

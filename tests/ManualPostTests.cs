@@ -339,7 +339,7 @@ namespace Enterprise.Tests
 						}
 						return;
 					}
-					told.Add((string)dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dialog));
+					told.Add(Dialogs.MessageOf(dialog));
 					Dialogs.All<Button>(dialog).First(x => x.Text.Replace("&", "") == "OK").PerformClick();
 				};
 				timer.Start();
