@@ -211,13 +211,11 @@ namespace VEau
             this.Reload();
         }
         
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool GridIsCellEditable(int column, int row)
         {
             return false;
         }
         
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsCompanySelectable()
         {
             return true;
@@ -309,7 +307,6 @@ namespace VEau
             return null;
         }
         
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsCreateable()
         {
             return false;
@@ -318,7 +315,6 @@ namespace VEau
         /// <summary>
         /// Deleting is offered only on the reports tab, and only when a valid record is selected.
         /// </summary>
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsDeleteable()
         {
             bool Result = false;
@@ -333,7 +329,7 @@ namespace VEau
             return Result;
         }
         
-        public void Reload([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool refreshStatus)
+        public void Reload(bool refreshStatus)
         {
             string oidEmployee = "";
             // The records are cleared before the query. If the query throws, the method returns
@@ -387,7 +383,6 @@ namespace VEau
             this.mEauEmploymentCBListState.Print();
         }
         
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsPrintable()
         {
             bool Result = false;
@@ -458,7 +453,6 @@ namespace VEau
             this.SetAccountRejected();
         }
         
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public override bool IsSaveable()
         {
             bool Result = false;
@@ -501,7 +495,7 @@ namespace VEau
             this.mEmployee = null;
         }
         
-        public void SearchEmployee(string pnr, string surname, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mustShow)
+        public void SearchEmployee(string pnr, string surname, bool mustShow)
         {
             PForms.TVEmployeeSearchForm searchEmployeeForm = null;
             searchEmployeeForm = new PForms.TVEmployeeSearchForm();
@@ -598,7 +592,6 @@ namespace VEau
         /// Cancelling is offered whenever the reports tab shows at least one record. The selection
         /// count is checked later in CancelEauAccount.
         /// </summary>
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsStornable()
         {
             bool Result = false;
@@ -679,7 +672,6 @@ namespace VEau
         /// Counts selected cells, not rows. Any count above one blocks the single-record actions
         /// below.
         /// </summary>
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
         private bool AreMultiSelectedBos()
         {
             int gridRows = 0;
@@ -708,7 +700,7 @@ namespace VEau
         }
         
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool explicitCall)
+        protected override void Dispose(bool explicitCall)
         {
             if (explicitCall)
             {

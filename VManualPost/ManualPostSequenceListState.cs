@@ -352,7 +352,7 @@ namespace VManualPost
 		}
 		
 		public override void
-		GridCheckBoxClick(int col, int row, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool state)
+		GridCheckBoxClick(int col, int row, bool state)
 		{
 			if (col == 0)
 				this.GridSetSelected(row);
@@ -369,7 +369,6 @@ namespace VManualPost
 			base.GridDataChanged(col, row);
 		}
 		
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool
 		GridIsCellEditable(int col, int row)
 		{
@@ -416,7 +415,6 @@ namespace VManualPost
 			}
 		}
 		
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override bool
 		IsCompanySelectable()
 		{
@@ -475,7 +473,6 @@ namespace VManualPost
 			this.mFrame.FromInputComboBox.SelectedIndex = 0;
 		}
 		
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public bool
 		BosIsNull()
 		{
@@ -657,7 +654,6 @@ namespace VManualPost
 			waitCursor.Dispose();
 		}
 		
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public bool
 		IsClosed()
 		{
@@ -678,7 +674,6 @@ namespace VManualPost
 			this.ClearBos();
 		}
 		
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public bool
 		HasData()
 		{
@@ -732,8 +727,7 @@ namespace VManualPost
 		
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected override void
-		Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-		bool disposing)
+		Dispose(bool disposing)
 		{
 			// ReleaseResources runs only for explicit disposal, and base disposal runs even if it
 			// throws.
