@@ -108,7 +108,6 @@ namespace VEau
             PReportsWrapper.EauInformation item = null;
             int auKzaktuelleau = 0;
             string auNachweisart = "";
-            item = null;
             this.mGrid.EditorMode = false;
             if (!IsValid())
             {
@@ -116,7 +115,7 @@ namespace VEau
             }
             // The guard is disposed in finally, so the document controller is released even if a
             // getter or conversion throws partway through the row.
-            VarCom10.Guard g = new VarCom10.Guard(this.mDocumentController);
+            VarCom10.Guard guard = new VarCom10.Guard(this.mDocumentController);
             try
             {
                 item = this.GetSelected();
@@ -127,7 +126,6 @@ namespace VEau
                 this.mGrid.SetCellValue(3, this.mPos, this.mEauAccount.GetInsuranceNo());
                 this.mGrid.SetCellValue(4, this.mPos, item.GetDxagAuabag());
                 this.mGrid.SetCellValue(5, this.mPos, item.GetAuabkk());
-                this.mGrid.SetCellValue(6, this.mPos, item.GetAubisvoraussicht());
                 this.mGrid.SetCellValue(6, this.mPos, item.GetAubisvoraussicht());
                 this.mGrid.SetCellValue(7, this.mPos, item.GetAubistatsaechlich());
                 this.mGrid.SetCellValue(8, this.mPos, item.GetStationab());
@@ -172,7 +170,7 @@ namespace VEau
             }
             finally
             {
-                g.Dispose();
+                guard.Dispose();
             }
         }
         
@@ -186,21 +184,21 @@ namespace VEau
         /// </summary>
         public override void Delete()
         {
-            System.Collections.Generic.List<PReportsWrapper.EauAccount> EauAccounts = null;
+            System.Collections.Generic.List<PReportsWrapper.EauAccount> accounts = null;
             if (!IsDeleteable())
             {
                 return;
             }
-            EauAccounts = this.GetMultiSelectedBos();
+            accounts = this.GetMultiSelectedBos();
             try
             {
                 this.SetAskDelete(true);
                 // When the user declines, the method returns and the list stays unchanged.
-                if ((this.ShouldDelete() != true))
+                if (!this.ShouldDelete())
                 {
                     return;
                 }
-                PReportsWrapper.Eau.DeleteEauAccounts(this.mController.GetCurrentCompany().ObjectID, EauAccounts);
+                PReportsWrapper.Eau.DeleteEauAccounts(this.mController.GetCurrentCompany().ObjectID, accounts);
             }
             catch (BaseWrapper.VException exception)
             {
@@ -242,7 +240,6 @@ namespace VEau
                 return;
             }
             this.mGrid.Empty();
-            this.mPos = 0;
             for (this.mPos = 0; (this.mPos < this.mBos.Count); this.mPos = (this.mPos + 1))
             {
                 // The emptied grid still has one row, so rows are appended only from the second
@@ -279,14 +276,10 @@ namespace VEau
         /// </summary>
         public override VarCom10.VCellFormatter GridGetCellFormatter(int col, int row)
         {
-            VarCom10.VIntCellFormatter intFormatter = null;
-            VarCom10.VBoolCellFormatter boolFormatter = null;
-            VarCom10.VIntDetailCellFormatter intDetailFormatter = null;
-            VarCom10.VDateCellFormatter dateFormatter = null;
-            dateFormatter = new VarCom10.VDateCellFormatter();
-            intDetailFormatter = new VarCom10.VIntDetailCellFormatter();
-            boolFormatter = new VarCom10.VBoolCellFormatter();
-            intFormatter = new VarCom10.VIntCellFormatter();
+            VarCom10.VDateCellFormatter dateFormatter = new VarCom10.VDateCellFormatter();
+            VarCom10.VIntDetailCellFormatter intDetailFormatter = new VarCom10.VIntDetailCellFormatter();
+            VarCom10.VBoolCellFormatter boolFormatter = new VarCom10.VBoolCellFormatter();
+            VarCom10.VIntCellFormatter intFormatter = new VarCom10.VIntCellFormatter();
             switch (col)
             {
                 case 0:
@@ -438,7 +431,7 @@ namespace VEau
                                 break;
                             }
                         }
-                        if ((found == false))
+                        if (!found)
                         {
                             accounts.Add(this.mBos[gridRows].GetEauAccount());
                         }
@@ -497,8 +490,7 @@ namespace VEau
         
         public void SearchEmployee(string pnr, string surname, bool mustShow)
         {
-            PForms.TVEmployeeSearchForm searchEmployeeForm = null;
-            searchEmployeeForm = new PForms.TVEmployeeSearchForm();
+            PForms.TVEmployeeSearchForm searchEmployeeForm = new PForms.TVEmployeeSearchForm();
             searchEmployeeForm.ShowEmployees(mustShow, this.mController.GetCurrentCompany().ObjectID, pnr, surname);
             if ((searchEmployeeForm.DialogResult == System.Windows.Forms.DialogResult.OK))
             {
@@ -563,7 +555,7 @@ namespace VEau
         
         public void CancelEauAccount()
         {
-            System.Windows.Forms.DialogResult deleteAccount;
+            System.Windows.Forms.DialogResult answer;
             if (this.AreMultiSelectedBos())
             {
                 VarCom10.TVMessageDialog.MessageDlg("Es kann nur ein Datensatz zur Stornierung ausgewählt werden. Ändern Sie bitte Ihre Auswahl!", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK, 0);
@@ -571,8 +563,8 @@ namespace VEau
             }
             // The user must confirm explicitly. Only the single selected account is cancelled, and
             // the list is reloaded only after success.
-            deleteAccount = VarCom10.TVMessageDialog.MessageDlg("Eine Stornierung ist nur zulässig, sofern die Anfrage nicht abzugeben war oder unzutreffende Angaben enthielt. \n\nWollen Sie die Anfrage stornieren?", System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.YesNo, 0);
-            if ((deleteAccount != System.Windows.Forms.DialogResult.Yes))
+            answer = VarCom10.TVMessageDialog.MessageDlg("Eine Stornierung ist nur zulässig, sofern die Anfrage nicht abzugeben war oder unzutreffende Angaben enthielt. \n\nWollen Sie die Anfrage stornieren?", System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.YesNo, 0);
+            if ((answer != System.Windows.Forms.DialogResult.Yes))
             {
                 return;
             }
