@@ -154,12 +154,9 @@ namespace VEau
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Windows.Forms.DataGridViewColumn[] dataGridViewColumnArray = null;
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle = null;
-			System.ComponentModel.ComponentResourceManager resources = null;
-			dataGridViewColumnArray = new System.Windows.Forms.DataGridViewColumn[35];
-			dataGridViewCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-			resources = new System.ComponentModel.ComponentResourceManager(typeof(TVEauDetailFrame));
+			System.Windows.Forms.DataGridViewColumn[] dataGridViewColumnArray = new System.Windows.Forms.DataGridViewColumn[35];
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVEauDetailFrame));
 			this.TopVPanel = new VarCom10.TVPanel();
 			this.TypeOfDEUVAdviceVLabel = new VarCom10.TVLabel();
 			this.ErrorMessageVMemo = new VarCom10.TVMemo();

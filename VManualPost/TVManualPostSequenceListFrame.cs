@@ -85,11 +85,7 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
   protected override void Dispose(bool disposing) {
     if (disposing){
     if (components != null) components.Dispose();
-      try{
-      }
-      finally {
-        base.Dispose(disposing);
-      }
+      base.Dispose(disposing);
     }
     else {
       base.Dispose(disposing);
@@ -105,10 +101,8 @@ public class TVManualPostSequenceListFrame:VarCom10.ImageListUserControl
       private System.ComponentModel.IContainer components;
       private void InitializeComponent() {
         this.components = new System.ComponentModel.Container();
-        System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = null;
-        System.ComponentModel.ComponentResourceManager resources = null;
-        dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-        resources = new System.ComponentModel.ComponentResourceManager(typeof(VManualPost.TVManualPostSequenceListFrame));
+        System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VManualPost.TVManualPostSequenceListFrame));
         this.Panel_Aligner = new VarCom10.TVPanel();
         this.Grid = new VarCom10.VStateGrid();
         this.Grid_COL_SELECT = new VarCom10.VDataGridEditColumn();
