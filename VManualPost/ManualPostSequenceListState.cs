@@ -177,10 +177,7 @@ namespace VManualPost
 			
 			Guard guard = null;
 			batch = null;
-			if (!this.IsValid())
-			{
-			}
-			else
+			if (this.IsValid())
 			{
 				// Guard is created around the grid writes with the document controller, and its
 				// Dispose runs exactly once on either path.
@@ -255,8 +252,6 @@ namespace VManualPost
 			int i, j;
 			uint deletedCount;
 			VWaitCursor waitCursor = null;
-			
-			selectedRows = null;
 			
 			// This ticks the current row, so the batch under the cursor is always acted on even if
 			// the user never ticked it.
@@ -523,9 +518,6 @@ namespace VManualPost
 				this.InitProgressBar(false);
 				this.mFrame.Refresh();
 				
-				closedCount = 0;
-				hasUnfinished = false;
-				
 				for (i = 0; i < this.mBos.Count; i = i + 1)
 				{
 					progressText = this.mMessages.Strings[4];
@@ -538,12 +530,12 @@ namespace VManualPost
 							// Unfinished batches are skipped instead of closed. The flag only
 							// makes sure a single warning is shown after the loop, however many of
 							// them were selected.
-							if (hasUnfinished == false && this.GetSelected().IsUnfinished==true)
+							if (!hasUnfinished && this.GetSelected().IsUnfinished)
 								hasUnfinished=true;
 							
 							// Only batches that are not unfinished are marked closed and saved.
 							// The closed count therefore excludes the skipped ones.
-							if (this.GetSelected().IsUnfinished==false)
+							if (!this.GetSelected().IsUnfinished)
 							{
 							
 								// The row is marked as changed first, because DoSave is reached
@@ -568,7 +560,7 @@ namespace VManualPost
 					}
 				}
 				
-				if (hasUnfinished == true)
+				if (hasUnfinished)
 					TVMessageDialog.MessageDlg(mMessages.Strings[8], System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxButtons.OK, 0);
 				
 				this.HideProgressBar();
@@ -612,8 +604,6 @@ namespace VManualPost
 				
 				this.InitProgressBar(false);
 				this.mFrame.Refresh();
-				
-				openedCount = 0;
 				
 				for (i = 0; i < this.mBos.Count; i = i + 1)
 				{
