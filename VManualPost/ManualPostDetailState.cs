@@ -28,17 +28,6 @@ namespace VManualPost
 		public ManualPostDetailState(TVManualPostDetailFrame frame, ManualPostController controller, VarCom10.DataSource<BasicCostingWrapper.ActCostingTransaction, VarCom10.EmptyData> dataSource, ManualPostListState parent) : base(controller, dataSource)
 		{
 			IGF.Framework.Classes.IGFTrace.Instance.TraceDebug("VManualPost::ManualPostDetailState::ManualPostDetailState");
-			mFrame = null;
-			mController = null;
-			mSplitState = null;
-			mFromYears = null;
-			mSelectionYears = null;
-			mStateList = null;
-			mParent = null;
-			mDefaultCostType = null;
-			mAreaTypes = null;
-			mPlanVariants = null;
-			mMessage = null;
 			// The flag is set only after every step below succeeds; if any step throws, the
 			// finally disposes the base so a half-built state does not stay registered.
 			bool constructed = false;
