@@ -123,16 +123,14 @@ namespace VManualPost
         {
             if (this.mYears != null)
             {
-                CostingStringLists.CostingYearStringList pOldYears = this.mYears;
-                if (pOldYears != null) pOldYears.Dispose();
-                pOldYears = null;
+                this.mYears.Dispose();
             }
 
             this.mCompany = new CompanyShort(company);
             this.mYears = new CostingStringLists.CostingYearStringList(company);
-            CostingYear pCurrentYear = CostingYear.GetCurrentCostingYear(company.ObjectID);
+            CostingYear currentYear = CostingYear.GetCurrentCostingYear(company.ObjectID);
             this.VComboBoxYears.VItems = this.mYears;
-            this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(pCurrentYear);
+            this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(currentYear);
             
             this.VComboBoxYearsChange(null, new EventArgs());
             this.VComboBoxAreasChange(null, new EventArgs());
@@ -219,21 +217,13 @@ namespace VManualPost
             }
             if (!this.DesignMode && !NetHelpers.Designing())
             {
-                CostingStringLists.CostingYearStringList oldYears = this.mYears;
-                if (oldYears != null) oldYears.Dispose();
-                oldYears = null;
+                if (this.mYears != null) this.mYears.Dispose();
 
-                CostingStringLists.AreaTypeStringList oldAreas = this.mAreas;
-                if (oldAreas != null) oldAreas.Dispose();
-                oldAreas = null;
+                if (this.mAreas != null) this.mAreas.Dispose();
 
-                CostingStringLists.PlanVariantStringList oldPlanVariant = this.mPlanVariants;
-                if (oldPlanVariant != null) oldPlanVariant.Dispose();
-                oldPlanVariant = null;
+                if (this.mPlanVariants != null) this.mPlanVariants.Dispose();
 
-                CostingStringLists.CostingYearPeriodStringList oldStringList = this.mFromPeriodStringList;
-                if (oldStringList != null) oldStringList.Dispose();
-                oldStringList = null;
+                if (this.mFromPeriodStringList != null) this.mFromPeriodStringList.Dispose();
             }
         }
 
@@ -241,9 +231,7 @@ namespace VManualPost
         {
             if (this.mFromPeriodStringList != null)
             {
-                CostingStringLists.CostingYearPeriodStringList oldStringList = this.mFromPeriodStringList;
-                if (oldStringList != null) oldStringList.Dispose();
-                oldStringList = null;
+                this.mFromPeriodStringList.Dispose();
             }
             int index = this.VComboBoxYears.SelectedIndex;
             CostingYear year = this.mYears.GetObject(ref index);
@@ -783,8 +771,8 @@ namespace VManualPost
         private void TransactionDateFieldExit(object Sender, EventArgs e)
         {
             VDate transactionDate = this.TransactionDateField.GetVDate();
-            CostingYear pYear = CostingYear.GetCostingYearForDate(this.mCompany, transactionDate.ToDateTime());
-            this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(pYear);
+            CostingYear year = CostingYear.GetCostingYearForDate(this.mCompany, transactionDate.ToDateTime());
+            this.VComboBoxYears.SelectedIndex = this.mYears.GetIndex(year);
             if (this.VComboBoxYears.SelectedIndex >= 0)
                 this.VComboBoxYearsChange(Sender, e);
             if (!CostingYear.IsValidDate(this.mCompany, transactionDate.ToDateTime()))
@@ -804,11 +792,7 @@ namespace VManualPost
         {
             if (this.mPlanVariants != null)
             {
-                CostingStringLists.PlanVariantStringList oldVariant = this.mPlanVariants;
-                if (oldVariant != null)
-                    oldVariant.Dispose();
-
-                oldVariant = null;
+                this.mPlanVariants.Dispose();
             }
             int index = this.VComboBoxYears.SelectedIndex;
             this.mPlanVariants = new CostingStringLists.PlanVariantStringList(this.mCompany, this.mYears.GetObject(ref index));
