@@ -129,7 +129,7 @@ namespace VManualPost
 		{
 			TVManualPostDetailFrame frame = mForm.VManualPostDetailFrame1;
 			Control field = mLoopField == LoopField.DocumentDate ? frame.VDateFieldDoc
-				: mLoopField == LoopField.ReferenceNumber ? (Control)frame.VEditRefNo : frame.VDateFieldTransaction;
+				: mLoopField == LoopField.ReferenceNumber ? frame.VEditRefNo : frame.VDateFieldTransaction;
 			if (frame.PostPageControl.SelectedIndex != 0)
 				frame.PostPageControl.SelectedIndex = 0;
 			field.Select();

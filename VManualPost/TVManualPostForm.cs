@@ -25,8 +25,8 @@ namespace VManualPost
 			if ((mManualPostSequenceListState != null) && (mManualPostController != null))
 			{
 				// Remote callers pass at least four arguments in this order: batch number, cost
-				// centre, type, and costing OID. Fewer than four, or a null element, throws before
-				// any state changes. Arguments 1 and 2 are read but not used further here.
+				// centre, type, and costing OID. Fewer than four, or a null element, throws before the
+				// batch list is initialized. Arguments 1 and 2 are read but not used further here.
 				mManualPostController.mBatchNumber = args[0].ToString();
 				string kostenstelle = args[1].ToString();
 				string vaType = args[2].ToString();
