@@ -77,16 +77,16 @@ namespace VManualPost
 			SeqNoChanged();
 			mFrame.DescriptionVEdit.Text = mBo.Description;
 
-			int currency = mCurrencies.IndexOfObject(mBo.OidCurrency);
-			mFrame.VComboBoxCurrencies.SelectedIndex = currency;
+			int currencyIndex = mCurrencies.IndexOfObject(mBo.OidCurrency);
+			mFrame.VComboBoxCurrencies.SelectedIndex = currencyIndex;
 			mFrame.RateNumberField.SetDecimal(mBo.Rate == 0m ? 1m : mBo.Rate);
-			mFrame.RateNumberField.Enabled = currency >= 0 && !IsBaseCurrency();
+			mFrame.RateNumberField.Enabled = currencyIndex >= 0 && !IsBaseCurrency();
 
 			mFrame.PercentCheckBox.Checked = mBo.IsPercent;
 			mSplitState.mMA_no_percent = !mBo.IsPercent;
 			mSplitState.SetActCosting(mBo.ActCostingObject, mDefaultCostType ?? new BasicCostingWrapper.CostTypeBaseShort(), null);
-			if (currency >= 0)
-				mSplitState.SetCurrency(mCurrencies.GetObject(ref currency));
+			if (currencyIndex >= 0)
+				mSplitState.SetCurrency(mCurrencies.GetObject(ref currencyIndex));
 			try
 			{
 				mSplitState.SetDate(mBo.TransactionDate);
@@ -104,8 +104,8 @@ namespace VManualPost
 			mFrame.YearComboBox.Enabled = YearFollowsDate();
 			FillYears(mBo.TransactionDate, mBo.OidCostingYear);
 
-			int area = mAreaTypes.Strings.IndexOf(AreaText(mBo.CostingAreaTypeEnumObject));
-			mFrame.AreaTypeComboBox.SelectedIndex = mFrame.AreaTypeComboBox.Items.IndexOf(area < 0 ? "" : mAreaTypes.Strings[area]);
+			int areaIndex = mAreaTypes.Strings.IndexOf(AreaText(mBo.CostingAreaTypeEnumObject));
+			mFrame.AreaTypeComboBox.SelectedIndex = mFrame.AreaTypeComboBox.Items.IndexOf(areaIndex < 0 ? "" : mAreaTypes.Strings[areaIndex]);
 			mFrame.PlanVariantComboBox.SelectedIndex = Math.Min(PlanVariantIndex(mBo.OidPlanVariant), mFrame.PlanVariantComboBox.Items.Count - 1);
 			AreaComboBoxChange();
 		}
@@ -141,9 +141,9 @@ namespace VManualPost
 				if (year != null)
 					mBo.OidCostingYear = year.ObjectID;
 			}
-			int area = mAreaTypes.Strings.IndexOf(mFrame.AreaTypeComboBox.Text);
-			if (mFrame.AreaTypeComboBox.SelectedIndex >= 0 && area >= 0)
-				mBo.CostingAreaTypeEnumObject = mAreaTypes.GetEnum(area);
+			int areaIndex = mAreaTypes.Strings.IndexOf(mFrame.AreaTypeComboBox.Text);
+			if (mFrame.AreaTypeComboBox.SelectedIndex >= 0 && areaIndex >= 0)
+				mBo.CostingAreaTypeEnumObject = mAreaTypes.GetEnum(areaIndex);
 			index = mFrame.PlanVariantComboBox.SelectedIndex;
 			mBo.OidPlanVariant = mBo.CostingAreaTypeEnumObject == CostingAreaTypeEnum.PLAN && index >= 0 && mPlanVariants.Count > 0
 				? mPlanVariants.GetObject(ref index).ObjectID : "";
