@@ -24,9 +24,9 @@ namespace PReportsWrapper
 		/// request's start to the latest end the replies give, else the start) touches [from, until]
 		/// (an empty date leaves that side open), in one advice state (-1 all), whose employee
 		/// matches the filter (an EmployeeFilter or null) and, with onlyWithPeriod, that have a reply
-		/// giving a period. x is not used (callers pass 0); refreshStatus transmits nothing.
+		/// giving a period. unused is not read (callers pass 0); refreshStatus transmits nothing.
 		/// </summary>
-		public static List<EauInformation> GetEauInformations(string oidCompany, string oidEmployee, VDate from, VDate until, int x, int adviceState, object filter, bool onlyWithPeriod, bool refreshStatus)
+		public static List<EauInformation> GetEauInformations(string oidCompany, string oidEmployee, VDate from, VDate until, int unused, int adviceState, object filter, bool onlyWithPeriod, bool refreshStatus)
 		{
 			Dictionary<string, EmployeeShort> employees = EmployeeShort.GetEmployees(oidCompany).ToDictionary(e => e.GetObjectID());
 			EmployeeFilter employeeFilter = (EmployeeFilter)filter;

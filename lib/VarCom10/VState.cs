@@ -370,7 +370,7 @@ namespace VarCom10
 	/// <summary>Is told when data of another part changed.</summary>
 	public interface DataChangedListenerInterface<T>
 	{
-		void DataChanged(T a);
+		void DataChanged(T row);
 	}
 
 	/// <summary>No extra data: the TData argument of states that need none.</summary>
