@@ -273,7 +273,7 @@ namespace VManualPost
                         {
                             transactionDate.op_Assign(enteredDate);
                         }
-                        if (transactionDate.op_GreaterThanOrEqual(startDate) && transactionDate.op_LessThanOrEqual(endDate))
+                        if (transactionDate >= startDate && transactionDate <= endDate)
                             Result = true;
                         else
                             Result = false;

@@ -59,14 +59,14 @@ namespace BaseWrapper
 		}
 
 		/// <summary>Compares as dates; an empty date is earlier than every date.</summary>
-		public bool op_GreaterThanOrEqual(VDate other)
+		public static bool operator >=(VDate left, VDate right)
 		{
-			return Nullable.Compare(mDate, other.mDate) >= 0;
+			return Nullable.Compare(left.mDate, right.mDate) >= 0;
 		}
 
-		public bool op_LessThanOrEqual(VDate other)
+		public static bool operator <=(VDate left, VDate right)
 		{
-			return Nullable.Compare(mDate, other.mDate) <= 0;
+			return Nullable.Compare(left.mDate, right.mDate) <= 0;
 		}
 
 		/// <summary>The machine culture's short date, or "" when empty.</summary>
